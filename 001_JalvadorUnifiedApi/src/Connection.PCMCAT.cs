@@ -134,6 +134,28 @@ namespace Jalvador.UnifiedApi
             }
         }
 
+        public void ProjectKeyRegistryStore(string authority, string key, SecurityCodeType security_code = SecurityCodeType.Controller)
+        {
+            IntPtr conn = this._connection;
+            if (conn == IntPtr.Zero)
+            {
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext); // instance was disposed
+            }
+
+            unsafe
+            {
+                fixed (byte* authority_bytes = Encoding.UTF8.GetBytes(authority))
+                fixed (byte* key_bytes = Encoding.UTF8.GetBytes(key))
+                {
+                    var err = jalvador_ProjectKeyRegistryStore(conn, authority_bytes, key_bytes, security_code);
+                    if (err != ErrorCode.IdOk)
+                    {
+                        throw new JalvadorConnectionException(err);
+                    }
+                }
+            }
+        }
+
         public void ProjectKeyRegistryClear()
         {
             IntPtr conn = this._connection;

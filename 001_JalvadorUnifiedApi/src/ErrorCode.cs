@@ -8,6 +8,7 @@ namespace Jalvador.UnifiedApi
     public enum ErrorCode : ulong
     {
         NoError = 0,
+        Success = NoError, None = NoError, OK = NoError, Ok = NoError, IdOk = NoError, Successful = NoError,
 
         _Unknown = UInt32.MaxValue,
 

@@ -10,7 +10,7 @@ namespace Jalvador.UnifiedApi
     /// <summary>
     /// Common base of the native connection wrappers
     /// </summary>
-    internal abstract class JalvadorConnectionWrapperBase : IDisposable
+    internal abstract partial class JalvadorConnectionWrapperBase : IDisposable
     {
         protected IntPtr _connection;
         protected ConnHandler _connHandler;

@@ -93,6 +93,36 @@ namespace Jalvador.UnifiedApi
         }
 
         /// <summary>
+        /// Copies a local file to the controller.
+        /// </summary>
+        /// <exception cref="JalvadorConnectionException">Is thrown if the command failed.</exception>
+        public unsafe void UploadFile(string local_file, string remote_file, FileType remote_file_type, FileTransferOption opt, ProgressHandlerCallback handler)
+        {
+            if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
+            fixed (byte* local_file_f = System.Text.Encoding.UTF8.GetBytes(local_file))
+            fixed (byte* remote_file_f = System.Text.Encoding.UTF8.GetBytes(remote_file))
+            {
+                var result = jalvador_UploadFile(_connection, local_file_f, remote_file_f, remote_file_type, opt, ToJalvadorHandler(handler), IntPtr.Zero);
+                if (result != ErrorCode.Success) { throw new JalvadorConnectionException(result); }
+            }
+        }
+
+        /// <summary>
+        /// Copies a file from the controller to a local file.
+        /// </summary>
+        /// <exception cref="JalvadorConnectionException">Is thrown if the command failed.</exception>
+        public unsafe void DownloadFile(string local_file, string remote_file, ProgressHandlerCallback handler)
+        {
+            if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
+            fixed (byte* local_file_f = System.Text.Encoding.UTF8.GetBytes(local_file))
+            fixed (byte* remote_file_f = System.Text.Encoding.UTF8.GetBytes(remote_file))
+            {
+                var result = jalvador_DownloadFile(_connection, local_file_f, remote_file_f, ToJalvadorHandler(handler), IntPtr.Zero);
+                if (result != ErrorCode.Success) { throw new JalvadorConnectionException(result); }
+            }
+        }
+
+        /// <summary>
         /// Deletes a file from the controller.
         /// </summary>
         /// <param name="remote_file">The name of the file to delete.</param>

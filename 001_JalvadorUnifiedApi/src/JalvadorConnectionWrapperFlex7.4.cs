@@ -294,6 +294,50 @@ namespace Jalvador.UnifiedApi
             }
         }
 
+        public string GetSystemParameterStringValue(string param_name)
+        {
+            IntPtr conn = _connection;
+
+            if (conn == IntPtr.Zero)
+            {
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+            }
+            string value = null;
+            StrHandler handler = (IntPtr c, byte* s, int l) =>
+            {
+                value = toString(s, l);
+            };
+            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            {
+                ErrorCode result = jalvador_GetSystemParameterStringValue4b(conn, p_param_name, handler, IntPtr.Zero);
+                if (result != ErrorCode.Ok)
+                {
+                    throw new JalvadorConnectionException(result);
+                }
+            }
+            return value;
+        }
+
+        //Set string System Parameter Value
+        public void SetSystemParameterStringValue(string param_name, string value)
+        {
+            IntPtr conn = _connection;
+
+            if (conn == IntPtr.Zero)
+            {
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+            }
+            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_value = System.Text.Encoding.UTF8.GetBytes(value))
+            {
+                ErrorCode result = jalvador_SetSystemParameterStringValue(conn, p_param_name, p_value);
+                if (result != ErrorCode.Ok)
+                {
+                    throw new JalvadorConnectionException(result);
+                }
+            }
+        }
+
         //Get/Set double Axis Parameter Value
         public double GetAxisParameterDoubleValue(string param_name, int axis)
         {

@@ -123,6 +123,24 @@ namespace Jalvador.UnifiedApi
     		    throw new JalvadorConnectionException(error);
     	}
 
+        public unsafe void ProjectKeyRegistryStore(string authority, string key, SecurityCodeType security_code = SecurityCodeType.Controller)
+        {
+            var connection = _connection;
+            if (connection == IntPtr.Zero)
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+
+            var authority_buffer = Encoding.UTF8.GetBytes(authority);
+            var key_buffer = Encoding.UTF8.GetBytes(key);
+
+            fixed (byte* authority_ptr = authority_buffer)
+            fixed (byte* key_ptr = key_buffer)
+            {
+                var error = jalvador_ProjectKeyRegistryStore(connection, authority_ptr, key_ptr, security_code);
+                if (error != ErrorCode.None)
+                    throw new JalvadorConnectionException(error);
+            }
+        }
+
         public void ProjectKeyRegistryClear()
         {
             var connection = _connection;

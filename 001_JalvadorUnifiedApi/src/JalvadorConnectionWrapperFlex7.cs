@@ -484,6 +484,30 @@ namespace Jalvador.UnifiedApi
 			}
 		}
 
+		public unsafe string ExecuteWithResponse(string command)
+		{
+			var conn = _connection;
+			if (conn == IntPtr.Zero)
+			{
+				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+			}
+
+			string response = null;
+			StrHandler handler = (IntPtr c, byte* r, int l) =>
+			{
+				response = toString(r, l);
+			};
+			fixed (byte* s = Encoding.UTF8.GetBytes(command))
+			{
+				var result = jalvador_ExecuteWithResponse4c(conn, s, handler, IntPtr.Zero);
+				if (result != ErrorCode.NoError)
+				{
+					throw new JalvadorConnectionException(result);
+				}
+			}
+			return response;
+		}
+
 		public void SetAxisBase(int axis)
 		{
 			var conn = _connection;

@@ -59,6 +59,38 @@ namespace Jalvador.UnifiedApi {
         }
 
         // ---------------- File Management Methods ------------ //
+        public void UploadFile(string local_file, string remote_file, FileType remote_file_type, FileTransferOption opt, ProgressHandlerCallback handler) {
+            if (_connection == IntPtr.Zero) {
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+            }
+
+            unsafe {
+                fixed (byte* l2 = System.Text.Encoding.UTF8.GetBytes(local_file))
+                fixed (byte* r2 = System.Text.Encoding.UTF8.GetBytes(remote_file)) {
+                    var errorCode = jalvador_UploadFile(_connection, l2, r2, remote_file_type, opt, ToJalvadorHandler(handler), IntPtr.Zero);
+                    if (errorCode != ErrorCode.Success) {
+                        throw new JalvadorConnectionException(errorCode);
+                    }
+                }
+            }
+        }
+
+        public void DownloadFile(string local_file, string remote_file, ProgressHandlerCallback handler) {
+            if (_connection == IntPtr.Zero) {
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+            }
+
+            unsafe {
+                fixed (byte* l2 = System.Text.Encoding.UTF8.GetBytes(local_file))
+                fixed (byte* r2 = System.Text.Encoding.UTF8.GetBytes(remote_file)) {
+                    var errorCode = jalvador_DownloadFile(_connection, l2, r2, ToJalvadorHandler(handler), IntPtr.Zero);
+                    if (errorCode != ErrorCode.Success) {
+                        throw new JalvadorConnectionException(errorCode);
+                    }
+                }
+            }
+        }
+
         public void Delete(string remote_file, Boolean compiled_code_only) {
             if (_connection == IntPtr.Zero) {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);

@@ -355,6 +355,50 @@ namespace Jalvador.UnifiedApi
 		}
 
 		/// <summary>
+		/// jalvador_GetSystemParameterStringValue4b
+		/// </summary>
+		public unsafe String GetSystemParameterStringValue(String param_name)
+		{
+			IntPtr connection = _connection;
+			if (connection == IntPtr.Zero)
+			{
+				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+			}
+			String value = null;
+			var hnd = new StrHandler(delegate (IntPtr ctx, byte* s, int l) { value = toString(s, l); });
+			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			{
+				ErrorCode returnValue = jalvador_GetSystemParameterStringValue4b(connection, _param_name, hnd, IntPtr.Zero);
+				if (returnValue != ErrorCode.OK)
+				{
+					throw new JalvadorConnectionException(returnValue);
+				}
+				return value;
+			}
+		}
+
+		/// <summary>
+		/// jalvador_SetSystemParameterStringValue
+		/// </summary>
+		public unsafe void SetSystemParameterStringValue(String param_name, String value)
+		{
+			IntPtr connection = _connection;
+			if (connection == IntPtr.Zero)
+			{
+				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+			}
+			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _value = Encoding.UTF8.GetBytes(value))
+			{
+				ErrorCode returnValue = jalvador_SetSystemParameterStringValue(connection, _param_name, _value);
+				if (returnValue != ErrorCode.OK)
+				{
+					throw new JalvadorConnectionException(returnValue);
+				}
+			}
+		}
+
+		/// <summary>
 		/// jalvador_GetAxisParameterDoubleValue
 		/// </summary>
 		/// <param name="param_name"></param>

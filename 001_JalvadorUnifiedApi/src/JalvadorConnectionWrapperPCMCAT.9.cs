@@ -12,7 +12,6 @@
 namespace Jalvador.UnifiedApi
 {
     using System;
-    using Jalvador.UnifiedApi.Properties;
 
     /// <summary>
     /// Class for PCMCAT connections.

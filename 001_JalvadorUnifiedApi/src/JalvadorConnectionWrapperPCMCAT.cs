@@ -539,6 +539,26 @@ namespace Jalvador.UnifiedApi
                 }
             }
         }
+        public unsafe string ExecuteWithResponse(string command)
+        {
+            var conn = _connection;
+            if (conn == IntPtr.Zero)
+            {
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+            }
+
+            string response = null;
+            var hnd = new StrHandler(delegate (IntPtr ctx, byte* s, int l) { response = toString(s, l); });
+            fixed (byte* pCommand = Encoding.UTF8.GetBytes(command))
+            {
+                var error = jalvador_ExecuteWithResponse4c(conn, pCommand, hnd, IntPtr.Zero);
+                if (error != ErrorCode.Successful)
+                {
+                    throw new JalvadorConnectionException(error);
+                }
+            }
+            return response;
+        }
         #endregion
         public void SetAxisBase(Int32 axis)
         {

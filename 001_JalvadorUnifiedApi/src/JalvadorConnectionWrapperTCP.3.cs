@@ -40,6 +40,30 @@ namespace Jalvador.UnifiedApi {
 			var err = jalvador_Ethercat_CoWriteAxis_Value6b(conn, axis_number, object_index, object_subindex, type, value);
 			if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
 		}
+	public void UploadFile(string local_file, string remote_file, FileType remote_file_type, FileTransferOption opt, ProgressHandlerCallback handler){
+			var conn = _connection;
+			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+			unsafe
+			{
+				fixed (byte* local_filePtr = Encoding.UTF8.GetBytes(local_file))
+				fixed (byte* remote_filePtr = Encoding.UTF8.GetBytes(remote_file)) {
+					var err = jalvador_UploadFile(conn, local_filePtr, remote_filePtr, remote_file_type, opt, ToJalvadorHandler(handler), IntPtr.Zero);
+					if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
+				}
+			}
+		}
+	public void DownloadFile(string local_file, string remote_file, ProgressHandlerCallback handler){
+			var conn = _connection;
+			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+			unsafe
+			{
+				fixed (byte* local_filePtr = Encoding.UTF8.GetBytes(local_file))
+				fixed (byte* remote_filePtr = Encoding.UTF8.GetBytes(remote_file)) {
+					var err = jalvador_DownloadFile(conn, local_filePtr, remote_filePtr, ToJalvadorHandler(handler), IntPtr.Zero);
+					if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
+				}
+			}
+		}
 	public void Delete(string remote_file, bool compiled_code_only){
 			var conn = _connection;
 			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);

@@ -215,6 +215,34 @@ namespace Jalvador.UnifiedApi
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
             }
         }
+
+        public unsafe string GetSystemParameterStringValue(string param_name)
+        {
+            IntPtr connection = _connection;
+            if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+
+            string value = null;
+            StrHandler handler = (c, s, l) => value = toString(s, l);
+            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            {
+                ErrorCode status = jalvador_GetSystemParameterStringValue4b(connection, param_name_ptr, handler, IntPtr.Zero);
+                if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
+            }
+            return value;
+        }
+
+        public unsafe void SetSystemParameterStringValue(string param_name, string value)
+        {
+            IntPtr connection = _connection;
+            if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+
+            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* value_ptr = Encoding.UTF8.GetBytes(value))
+            {
+                ErrorCode status = jalvador_SetSystemParameterStringValue(connection, param_name_ptr, value_ptr);
+                if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
+            }
+        }
         #endregion
 
         #region Axis Parameters

@@ -232,6 +232,29 @@ namespace Jalvador.UnifiedApi
         }
 
         /// <summary>
+        /// Stores a key for an authority through jalvador_ProjectKeyRegistryStore, both encoded and
+        /// pinned like the project key.
+        /// </summary>
+        public unsafe void ProjectKeyRegistryStore(string authority, string key, SecurityCodeType security_code = SecurityCodeType.Controller)
+        {
+            var conn = _connection;
+            if (conn == IntPtr.Zero)
+            {
+                throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+            }
+
+            fixed (byte* aarr = Encoding.UTF8.GetBytes(authority))
+            fixed (byte* karr = Encoding.UTF8.GetBytes(key))
+            {
+                var ret = jalvador_ProjectKeyRegistryStore(conn, aarr, karr, security_code);
+                if (ret != 0)
+                {
+                    throw new JalvadorConnectionException(ret);
+                }
+            }
+        }
+
+        /// <summary>
         /// Calls jalvador_ProjectKeyRegistryClear with only the handle. The only ways it can fail are a
         /// zero handle or a nonzero native code.
         /// </summary>

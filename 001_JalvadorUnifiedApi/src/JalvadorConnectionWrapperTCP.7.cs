@@ -1,6 +1,4 @@
 using System;
-using Tarmac;
-using static Jalvador.UnifiedApi.NativeMethods;
 
 namespace Jalvador.UnifiedApi
 {

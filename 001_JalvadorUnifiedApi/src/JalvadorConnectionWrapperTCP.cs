@@ -300,6 +300,20 @@ namespace Jalvador.UnifiedApi
             }
         }
 
+        public unsafe string ExecuteWithResponse(string command)
+        {
+            var connection = _connection;
+            if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
+            string response = null;
+            StrHandler handler = (c, s, l) => response = toString(s, l);
+            fixed (byte* cmd = Encoding.UTF8.GetBytes(command))
+            {
+                var error = jalvador_ExecuteWithResponse4c(connection, cmd, handler, IntPtr.Zero);
+                if (error != ErrorCode.NoError) throw new JalvadorConnectionException(error);
+            }
+            return response;
+        }
+
         public void SetAxisBase(int axis)
         {
             var connection = _connection;
