@@ -83,7 +83,7 @@ class Sample : IDisposable
     public void connectExecute()
     {
         var conn = _connection;
-        if (conn == null) throw new JalvadorConnectionException(ErrorCode.ProcessCommsOpen);
+        if (conn == null) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
         conn.OpenConnection();
     }
@@ -175,7 +175,7 @@ class Sample : IDisposable
         _connection.SetAxisParameter_AXIS_ENABLE(index, true); //CMD was: DRIVE_CLEAR
     }
 
-    public (double units , double position , double speed , double accel , double decel, long driveFeLimit) 
+    public (double UNITS , double DPOS , double SPEED , double ACCEL , double DECEL, long DRIVE_FE_LIMIT) 
         getAxisParam<Tunits,Tposition, Tspeed, Taccel, Tdecel, TdriveFeLimit>(int index)
     {
         double units = _connection.GetAxisParameter_UNITS(index);
@@ -328,9 +328,9 @@ class Sample : IDisposable
 
     public void secondAxisCfg(int slot , int axisIndex)
     {
-        _connection.Ethercat_CoWrite_Value(slot, axisIndex, 0x6860, 0x00, Co_ObjectType.S32, 0);
+        _connection.Ethercat_CoWrite_Value(slot, axisIndex, 0x6860, 0x00, Co_ObjectType.Integer32, 0);
         Thread.Sleep(50);
-        _connection.Ethercat_CoWrite_Value(slot, axisIndex, 0x6860, 0x00, Co_ObjectType.S32, 8);
+        _connection.Ethercat_CoWrite_Value(slot, axisIndex, 0x6860, 0x00, Co_ObjectType.Integer32, 8);
 
     }
 
@@ -353,11 +353,11 @@ class Sample : IDisposable
     {
         switch (event_type)
         {
-            case EventType.ET_ERROR:
+            case EventType.Error:
                 MessageBox.Show(string.Format("Error {0} occurred: {1}", int_value, str_value));
                 break;
 
-            case EventType.ET_MSG:
+            case EventType.Message:
                 MessageBox.Show("Msg: " + str_value);
                 break;
        

@@ -175,7 +175,7 @@ namespace FullFeaturesUnifiedApi_rev001
 
         private void btnECATRUN_Click(object sender, EventArgs e)
         {
-            _sample.ethercatStartCommand(0, 3000.0D);
+            _sample.ethercatStartCommand(0, 3000);
             tbECTAState.Text = _sample.getEthercatState(0);
         }
 
