@@ -53,7 +53,7 @@ namespace Jalvador.UnifiedApi
         protected static extern ErrorCode jalvador_ConnPath(IntPtr connection, double ratio, int linkAxis, int axis);
 
         [DllImport(DllName)]
-        protected static extern ErrorCode jalvador_CreateContext(ref VersionInfo info, ConnHandler connHandler, IntPtr context, out IntPtr context3);
+        protected static extern ErrorCode jalvador_CreateContext(ref VersionInfo info, ConnHandler connHandler, IntPtr context, out IntPtr connection);
 
         [DllImport(DllName)]
         protected static extern ErrorCode jalvador_Datum(IntPtr connection, int sequence, int axis);
@@ -2036,7 +2036,7 @@ namespace Jalvador.UnifiedApi
         protected static extern ErrorCode jalvador_SetDOut4(IntPtr connection, uint firstChannel, uint lastChannel, uint states);
 
         [DllImport(DllName)]
-        protected static extern ErrorCode jalvador_SetFrameGroup(IntPtr connection, uint group, uint tableOffset, int[] axes, int Length);
+        protected static extern ErrorCode jalvador_SetFrameGroup(IntPtr connection, uint group, uint tableOffset, int[] axes, int axesCount);
 
         [DllImport(DllName)]
         protected static extern ErrorCode jalvador_SetInvertIN(IntPtr connection, uint input, bool invert);

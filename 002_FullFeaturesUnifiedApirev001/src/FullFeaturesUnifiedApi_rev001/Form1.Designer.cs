@@ -71,6 +71,7 @@ namespace FullFeaturesUnifiedApi_rev001
             this.cbTableIdx = new System.Windows.Forms.ComboBox();
             this.btnReadTable = new DevComponents.DotNetBar.ButtonX();
             this.btnDefpos = new DevComponents.DotNetBar.ButtonX();
+            this.btnECATRUN = new DevComponents.DotNetBar.ButtonX();
             ((System.ComponentModel.ISupportInitialize)(this.connectionLight)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
@@ -634,6 +635,18 @@ namespace FullFeaturesUnifiedApi_rev001
             this.btnReadTable.Text = "Read Table";
             this.btnReadTable.Click += new System.EventHandler(this.btnReadTable_Click);
             // 
+            // btnECATRUN
+            // 
+            this.btnECATRUN.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnECATRUN.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnECATRUN.Location = new System.Drawing.Point(422, 72);
+            this.btnECATRUN.Name = "btnECATRUN";
+            this.btnECATRUN.Size = new System.Drawing.Size(75, 23);
+            this.btnECATRUN.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnECATRUN.TabIndex = 53;
+            this.btnECATRUN.Text = "ECAT RUN";
+            this.btnECATRUN.Click += new System.EventHandler(this.btnECATRUN_Click);
+            // 
             // btnDefpos
             // 
             this.btnDefpos.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
@@ -651,6 +664,7 @@ namespace FullFeaturesUnifiedApi_rev001
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Controls.Add(this.btnECATRUN);
             this.Controls.Add(this.btnDefpos);
             this.Controls.Add(this.tbSetTableValue);
             this.Controls.Add(this.btnWriteTable);
@@ -771,5 +785,6 @@ namespace FullFeaturesUnifiedApi_rev001
         private System.Windows.Forms.ComboBox cbTableIdx;
         private DevComponents.DotNetBar.ButtonX btnReadTable;
         private DevComponents.DotNetBar.ButtonX btnDefpos;
+        private DevComponents.DotNetBar.ButtonX btnECATRUN;
     }
 }
