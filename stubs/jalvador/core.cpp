@@ -3,6 +3,7 @@
 #include "jalvador.h"
 #include <cmath>
 #include <cstdio>
+#include <cstdlib>
 #include <cstring>
 
 std::recursive_mutex G;
@@ -16,6 +17,29 @@ static std::map<std::string, Controller*>& controllers()
 std::string text(const uint8_t* s)
 {
     return s ? std::string((const char*)s) : std::string();
+}
+
+std::string show(const Num& v)
+{
+    char b[64];
+    if (v.kind == Num::Real) snprintf(b, sizeof b, "%.15g", v.d);
+    else if (v.kind == Num::Signed) snprintf(b, sizeof b, "%lld", (long long)v.i);
+    else snprintf(b, sizeof b, "%llu", (unsigned long long)v.i);
+    return b;
+}
+
+// Reads a number: a whole one exactly, anything else as a real number.
+bool parse(const char* s, Num* v, const char** end)
+{
+    char* e;
+    double d = strtod(s, &e);
+    if (e == s) return false;
+    *end = e;
+    std::string t(s, (const char*)e);
+    if (t.find_first_of(".eEnN") != std::string::npos) *v = d;
+    else if (t[0] == '-') *v = (int64_t)strtoll(s, nullptr, 10);
+    else *v = (uint64_t)strtoull(s, nullptr, 10) <= (uint64_t)INT64_MAX ? Num((int64_t)strtoull(s, nullptr, 10)) : Num((uint64_t)strtoull(s, nullptr, 10));
+    return true;
 }
 
 void emit(Conn* c, int32_t kind, int64_t data, const std::string& message)
@@ -360,6 +384,8 @@ static bool load_names()
 #undef SYS_SET
 #undef IDX_GET
 #undef IDX_SET
+    // The wrappers name no port parameters; these are the stand-in's own, for a serial port.
+    for (const char* n : {"BAUD", "DATA_BITS", "STOP_BITS", "PARITY"}) names[Port].insert(n), settable[Port].insert(n);
     return true;
 }
 
@@ -369,12 +395,12 @@ bool known(Kind k, const std::string& name) { return names[k].count(name) > 0; }
 
 static const int counts[Kinds] = {1, figures::Axes, figures::Processes, figures::Slots, figures::Ports};
 
-long double& stored(Controller* ctl, Kind k, const std::string& name, int index)
+Num& stored(Controller* ctl, Kind k, const std::string& name, int index)
 {
     std::string key = name + "#" + std::to_string(index);
     auto it = ctl->params[k].find(key);
     if (it != ctl->params[k].end()) return it->second;
-    long double start = 0;
+    Num start = 0;
     if (k == Axis && name == "UNITS") start = 1;
     if (k == Axis && name == "FS_LIMIT") start = figures::FarLimit;
     if (k == Axis && name == "RS_LIMIT") start = -figures::FarLimit;
@@ -382,7 +408,7 @@ long double& stored(Controller* ctl, Kind k, const std::string& name, int index)
 }
 
 // Values that the controller computes rather than stores.
-static bool computed(Conn* c, Kind k, const std::string& n, int index, long double* v)
+static bool computed(Conn* c, Kind k, const std::string& n, int index, Num* v)
 {
     Controller* ctl = c->ctl;
     if (k == System)
@@ -423,7 +449,7 @@ static ErrorCode check(Conn* c, Kind k, const std::string& name, int index)
     return index < 0 || index >= counts[k] ? err::OutOfRange : err::None;
 }
 
-ErrorCode get_param(Conn* c, Kind k, const std::string& name, int index, long double* value)
+ErrorCode get_param(Conn* c, Kind k, const std::string& name, int index, Num* value)
 {
     ErrorCode e = check(c, k, name, index);
     if (e) return e;
@@ -431,7 +457,7 @@ ErrorCode get_param(Conn* c, Kind k, const std::string& name, int index, long do
     return err::None;
 }
 
-ErrorCode set_param(Conn* c, Kind k, const std::string& name, int index, long double value)
+ErrorCode set_param(Conn* c, Kind k, const std::string& name, int index, Num value)
 {
     ErrorCode e = check(c, k, name, index);
     if (e) return e;
@@ -444,16 +470,16 @@ ErrorCode set_param(Conn* c, Kind k, const std::string& name, int index, long do
 template <class T> static ErrorCode get_typed(Conn* c, Kind k, const std::string& name, int index, T* v)
 {
     LOCK;
-    long double x;
+    Num x;
     ErrorCode e = get_param(c, k, name, index, &x);
-    if (!e) *v = to<T>(x);
+    if (!e) *v = x.as<T>();
     return e;
 }
 
 template <class T> static ErrorCode set_typed(Conn* c, Kind k, const std::string& name, int index, T v)
 {
     LOCK;
-    return set_param(c, k, name, index, (long double)v);
+    return set_param(c, k, name, index, (Num)v);
 }
 
 #define SYS_GET(N, T) API ErrorCode jalvador_GetSystemParameter_##N(Conn* c, T* v) { return get_typed(c, System, #N, 0, v); }
@@ -486,17 +512,12 @@ SYS_BY_NAME(BOOL32, Bool)
 // A system parameter read as text gives the text it was given, or else its number.
 static ErrorCode system_string(Conn* c, const std::string& name, std::string* s)
 {
-    long double x;
+    Num x;
     ErrorCode e = get_param(c, System, name, 0, &x);
     if (e) return e;
     auto it = c->ctl->strings.find(name);
     if (it != c->ctl->strings.end()) *s = it->second;
-    else
-    {
-        char b[64];
-        snprintf(b, sizeof b, "%.15Lg", x);
-        *s = b;
-    }
+    else *s = show(x);
     return err::None;
 }
 
@@ -521,9 +542,9 @@ API ErrorCode jalvador_SetSystemParameterStringValue(Conn* c, const uint8_t* n, 
 {
     LOCK;
     std::string name = text(n), s = text(value);
-    char* end;
-    long double x = strtold(s.c_str(), &end);
-    ErrorCode e = set_param(c, System, name, 0, *end == 0 && !s.empty() ? x : 0);
+    const char* end;
+    Num x;
+    ErrorCode e = set_param(c, System, name, 0, parse(s.c_str(), &x, &end) && *end == 0 ? x : Num());
     if (!e) c->ctl->strings[name] = s;
     return e;
 }

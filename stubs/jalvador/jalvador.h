@@ -50,10 +50,32 @@ namespace figures
     const int Slots = 2;
     const int Ports = 4;
     const int DrivesPerSlot = 4;  // EtherCAT drives on each slot, one per axis from the slot's first axis
-    const long double FarLimit = 1e30L; // FS_LIMIT and RS_LIMIT before they are set
+    const double FarLimit = 1e30; // FS_LIMIT and RS_LIMIT before they are set
 }
 
 enum Kind { System, Axis, Process, Slot, Port, Kinds };
+
+// A parameter's value: a real number, or a whole one kept exactly in 64 bits.
+struct Num
+{
+    enum { Real, Signed, Unsigned } kind = Real;
+    double d = 0;
+    int64_t i = 0;
+    Num() {}
+    Num(double v) : d(v) {}
+    Num(int32_t v) : kind(Signed), i(v) {}
+    Num(uint32_t v) : kind(Signed), i(v) {}
+    Num(int64_t v) : kind(Signed), i(v) {}
+    Num(uint64_t v) : kind(Unsigned), i((int64_t)v) {}
+    operator double() const { return kind == Real ? d : kind == Signed ? (double)i : (double)(uint64_t)i; }
+    template <class T> T as() const
+    {
+        if (kind != Real) return (T)i;
+        if (d >= 18446744073709551615.0) return (T)UINT64_MAX;
+        return d < 0 ? (T)(int64_t)(d <= -9223372036854775808.0 ? INT64_MIN : (int64_t)d) : (T)(uint64_t)d;
+    }
+};
+template <> inline double Num::as<double>() const { return *this; }
 
 enum EventKind { EventError = 0, EventWarning = 1, EventMessage = 2 };
 
@@ -73,7 +95,7 @@ struct StoredFile
 struct Slave
 {
     int axis;
-    std::map<uint32_t, long double> objects; // CANopen object dictionary: index << 8 | subindex
+    std::map<uint32_t, Num> objects; // CANopen object dictionary: index << 8 | subindex
     std::map<uint32_t, uint8_t> esc;         // ESC registers by offset
     uint32_t mask = 0, pattern = 0;
 };
@@ -92,7 +114,7 @@ struct Controller
     std::vector<double> table = std::vector<double>(figures::TableSize);
     uint64_t outputs = 0, invert = 0;
     std::vector<int32_t> aout = std::vector<int32_t>(figures::AnalogOut);
-    std::map<std::string, long double> params[Kinds]; // "NAME#index"
+    std::map<std::string, Num> params[Kinds]; // "NAME#index"
     std::map<std::string, std::string> strings;       // system parameters given as text
     std::map<std::string, StoredFile> files;
     std::vector<std::string> running = std::vector<std::string>(figures::Processes); // program on each process
@@ -121,22 +143,18 @@ extern std::recursive_mutex G;
 #define NEED_OPEN(c) do { if (!(c)) return err::ConnectionContext; if (!(c)->open) return err::Disconnected; } while (0)
 
 std::string text(const uint8_t* s);
+std::string show(const Num& v);
+bool parse(const char* s, Num* v, const char** end);
 void emit(Conn* c, int32_t kind, int64_t data, const std::string& message);
 void give(StrHandler handler, void* context, const std::string& s);
 
 // Parameters: known names, the shared store, and the values that the controller computes.
-ErrorCode get_param(Conn* c, Kind k, const std::string& name, int index, long double* value);
-ErrorCode set_param(Conn* c, Kind k, const std::string& name, int index, long double value);
-long double& stored(Controller* ctl, Kind k, const std::string& name, int index);
+ErrorCode get_param(Conn* c, Kind k, const std::string& name, int index, Num* value);
+ErrorCode set_param(Conn* c, Kind k, const std::string& name, int index, Num value);
+Num& stored(Controller* ctl, Kind k, const std::string& name, int index);
 bool known(Kind k, const std::string& name);
 
 // Motion: the axis a call names, or the base axis when it names none.
 int axis_of(Conn* c, int axis);
 bool axis_ok(int axis);
-void move_to(Conn* c, int axis, long double target, uint32_t motionType);
-
-template <class T> T to(long double x)
-{
-    return x < 0 ? (T)(int64_t)x : (T)(uint64_t)x;
-}
-template <> inline double to<double>(long double x) { return (double)x; }
+void move_to(Conn* c, int axis, double target, uint32_t motionType);

@@ -10,12 +10,12 @@ bool axis_ok(int axis) { return axis >= 0 && axis < figures::Axes; }
 
 int axis_of(Conn* c, int axis) { return axis >= 0 ? axis : c->base[0]; }
 
-static long double& axis_param(Conn* c, int axis, const char* name) { return stored(c->ctl, Axis, name, axis); }
+static Num& axis_param(Conn* c, int axis, const char* name) { return stored(c->ctl, Axis, name, axis); }
 
-void move_to(Conn* c, int axis, long double target, uint32_t motionType)
+void move_to(Conn* c, int axis, double target, uint32_t motionType)
 {
-    long double fs = axis_param(c, axis, "FS_LIMIT"), rs = axis_param(c, axis, "RS_LIMIT");
-    uint64_t status = (uint64_t)axis_param(c, axis, "AXISSTATUS") & ~(ForwardSoftwareLimit | ReverseSoftwareLimit);
+    double fs = axis_param(c, axis, "FS_LIMIT"), rs = axis_param(c, axis, "RS_LIMIT");
+    uint64_t status = axis_param(c, axis, "AXISSTATUS").as<uint64_t>() & ~(ForwardSoftwareLimit | ReverseSoftwareLimit);
     if (target > fs) { target = fs; status |= ForwardSoftwareLimit; }
     else if (target < rs) { target = rs; status |= ReverseSoftwareLimit; }
     axis_param(c, axis, "AXISSTATUS") = status;
@@ -26,7 +26,7 @@ void move_to(Conn* c, int axis, long double target, uint32_t motionType)
 }
 
 // Runs a single-axis move on the axis given, or on the base axis.
-static ErrorCode single(Conn* c, int axis, long double distance, bool absolute, uint32_t motionType)
+static ErrorCode single(Conn* c, int axis, double distance, bool absolute, uint32_t motionType)
 {
     LOCK;
     NEED_OPEN(c);
@@ -59,7 +59,7 @@ API ErrorCode jalvador_DefPos(Conn* c, double position, int32_t axis)
     axis = axis_of(c, axis);
     if (!axis_ok(axis)) return err::OutOfRange;
     axis_param(c, axis, "DPOS") = axis_param(c, axis, "MPOS") = position;
-    axis_param(c, axis, "AXISSTATUS") = (uint64_t)axis_param(c, axis, "AXISSTATUS") & ~(ForwardSoftwareLimit | ReverseSoftwareLimit);
+    axis_param(c, axis, "AXISSTATUS") = axis_param(c, axis, "AXISSTATUS").as<uint64_t>() & ~(ForwardSoftwareLimit | ReverseSoftwareLimit);
     return err::None;
 }
 

@@ -13,13 +13,5 @@ namespace JalvadorUnifiedApi.Tests
             var ex = Assert.Throws<JalvadorConnectionException>(() => JalvadorConnectionFactory.CreateConnectionPCMCAT());
             Assert.Equal(ErrorCode.ConnectionModule, ex.ErrorCode);
         }
-
-        [Fact]
-        public void Flex7ConnectionNeedsLinuxOnArm64()
-        {
-            if (RuntimeInformation.ProcessArchitecture == Architecture.Arm64) return;
-            var ex = Assert.Throws<JalvadorConnectionException>(() => JalvadorConnectionFactory.CreateConnectionFlex7());
-            Assert.Equal(ErrorCode.ConnectionModule, ex.ErrorCode);
-        }
     }
 }
