@@ -429,6 +429,13 @@ static bool computed(Conn* c, Kind k, const std::string& n, int index, Num* v)
         else return false;
         return true;
     }
+    if (k == Axis && n == "DAC_OUT")
+    {
+        auto added = ctl->addDac.find(index);
+        double dac = stored(ctl, Axis, "DAC", index) + (added != ctl->addDac.end() && added->second >= 0 ? (double)stored(ctl, Axis, "DAC", added->second) : 0.0);
+        *v = dac * ratio_of(ctl->stepRatio, index);
+        return true;
+    }
     if (k == Axis && n == "IDLE")
     {
         *v = stored(ctl, Axis, "MTYPE", index) == 0;

@@ -108,6 +108,15 @@ struct EthercatSlot
     std::map<uint32_t, uint32_t> dcMaster;
 };
 
+struct PSwitchDef
+{
+    int axis;
+    uint32_t output;
+    bool state;
+    double set, reset;   // the window of positions where the output takes its state
+    int tableStart, tableEnd; // or the TABLE positions that set it as the axis passes them
+};
+
 struct Controller
 {
     std::vector<double> vr = std::vector<double>(figures::VrSize);
@@ -124,6 +133,9 @@ struct Controller
     std::map<std::string, std::pair<std::string, int32_t>> keyRegistry; // authority -> key, security code
     std::map<int32_t, std::string> projectKeys;                          // security code type -> key
     int32_t sync0Offset = 0;
+    std::map<int, PSwitchDef> pswitches;
+    std::map<int, int> addDac;                                           // axis -> axis whose DAC it adds
+    std::map<int, double> encoderRatio, stepRatio;                       // axis -> ratio, 1 when not set
 };
 
 struct Conn
@@ -158,3 +170,8 @@ bool known(Kind k, const std::string& name);
 int axis_of(Conn* c, int axis);
 bool axis_ok(int axis);
 void move_to(Conn* c, int axis, double target, uint32_t motionType);
+inline double ratio_of(const std::map<int, double>& ratios, int axis)
+{
+    auto it = ratios.find(axis);
+    return it == ratios.end() ? 1.0 : it->second;
+}
