@@ -20,7 +20,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* param_name_bytes = Encoding.UTF8.GetBytes(param_name))
+                fixed (byte* param_name_bytes = StringToByteArray(param_name))
                 {
                     var err = jalvador_SetPortParameterUInt32Value(conn, param_name_bytes, port, value);
                     if (err != ErrorCode.IdOk)
@@ -41,7 +41,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* param_name_bytes = Encoding.UTF8.GetBytes(param_name))
+                fixed (byte* param_name_bytes = StringToByteArray(param_name))
                 {
                     var err = jalvador_GetPortParameterBoolValue(conn, param_name_bytes, port, out bool value);
                     if (err != ErrorCode.IdOk)
@@ -62,7 +62,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* param_name_bytes = Encoding.UTF8.GetBytes(param_name))
+                fixed (byte* param_name_bytes = StringToByteArray(param_name))
                 {
                     var err = jalvador_SetPortParameterBoolValue(conn, param_name_bytes, port, value);
                     if (err != ErrorCode.IdOk)
@@ -87,7 +87,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* project_file_bytes = Encoding.UTF8.GetBytes(project_file))
+                fixed (byte* project_file_bytes = StringToByteArray(project_file))
                 {
                     var err = jalvador_LoadProject(conn, project_file_bytes, ToJalvadorHandler(uknown_project_key_handler), IntPtr.Zero);
                     if (err != ErrorCode.IdOk)
@@ -108,7 +108,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* key_bytes = Encoding.UTF8.GetBytes(key))
+                fixed (byte* key_bytes = StringToByteArray(key))
                 {
                     var err = jalvador_ProjectKey(conn, key_bytes, security_code);
                     if (err != ErrorCode.IdOk)
@@ -144,8 +144,8 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* authority_bytes = Encoding.UTF8.GetBytes(authority))
-                fixed (byte* key_bytes = Encoding.UTF8.GetBytes(key))
+                fixed (byte* authority_bytes = StringToByteArray(authority))
+                fixed (byte* key_bytes = StringToByteArray(key))
                 {
                     var err = jalvador_ProjectKeyRegistryStore(conn, authority_bytes, key_bytes, security_code);
                     if (err != ErrorCode.IdOk)
@@ -181,7 +181,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* authority_bytes = Encoding.UTF8.GetBytes(authority))
+                fixed (byte* authority_bytes = StringToByteArray(authority))
                 {
                     var err = jalvador_ProjectKeyRegistryUse(conn, authority_bytes);
                     if (err != ErrorCode.IdOk)

@@ -125,6 +125,16 @@ namespace Jalvador.UnifiedApi
             return str.Sum(s => Encoding.UTF8.GetByteCount(s) + 1);
         }
 
+        /// <summary>
+        /// The UTF-8 bytes of a string for the native module, ended by a 0 byte as it reads strings.
+        /// </summary>
+        protected static byte[] StringToByteArray(string str)
+        {
+            var bytes = new byte[Encoding.UTF8.GetByteCount(str) + 1];
+            Encoding.UTF8.GetBytes(str, 0, str.Length, bytes, 0);
+            return bytes;
+        }
+
         protected static unsafe void StringArrayToByteArray(string[] str, byte** ppb, byte* pb)
         {
             if (str != null && str.Length != 0)

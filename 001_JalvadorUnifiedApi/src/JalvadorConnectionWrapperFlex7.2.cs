@@ -201,7 +201,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _str = Encoding.UTF8.GetBytes(str))
+            fixed (byte* _str = StringToByteArray(str))
             {
                 ErrorCode nativeError = jalvador_SetVrString(connection, vr, _str);
                 if (nativeError != ErrorCode.NoError)
@@ -539,7 +539,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _name = Encoding.UTF8.GetBytes(name))
+            fixed (byte* _name = StringToByteArray(name))
             {
                 ErrorCode nativeError = jalvador_StopProgram2(connection, _name);
                 if (nativeError != ErrorCode.NoError)
@@ -559,7 +559,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _name = Encoding.UTF8.GetBytes(name))
+            fixed (byte* _name = StringToByteArray(name))
             {
                 ErrorCode nativeError = jalvador_StopProgram3(connection, _name, process_number);
                 if (nativeError != ErrorCode.NoError)
@@ -579,7 +579,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _name = Encoding.UTF8.GetBytes(name))
+            fixed (byte* _name = StringToByteArray(name))
             {
                 ErrorCode nativeError = jalvador_RunProgram2(connection, _name);
                 if (nativeError != ErrorCode.NoError)
@@ -599,7 +599,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _name = Encoding.UTF8.GetBytes(name))
+            fixed (byte* _name = StringToByteArray(name))
             {
                 ErrorCode nativeError = jalvador_RunProgram3(connection, _name, process_number);
                 if (nativeError != ErrorCode.NoError)
@@ -620,7 +620,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _name = Encoding.UTF8.GetBytes(name))
+            fixed (byte* _name = StringToByteArray(name))
             {
                 UInt16 result;
                 ErrorCode nativeError = jalvador_GetRemoteFileCRC(connection, _name, out result);
@@ -644,7 +644,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _path = Encoding.UTF8.GetBytes(path))
+            fixed (byte* _path = StringToByteArray(path))
             {
                 UInt16 result;
                 ErrorCode nativeError = jalvador_GetLocalFileCRC(connection, _path, isBinary, out result);
@@ -667,7 +667,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* _name = Encoding.UTF8.GetBytes(name))
+            fixed (byte* _name = StringToByteArray(name))
             {
                 FileExistsFlags result;
                 ErrorCode nativeError = jalvador_FileExists(connection, _name, out result);

@@ -99,8 +99,8 @@ namespace Jalvador.UnifiedApi
         public unsafe void UploadFile(string local_file, string remote_file, FileType remote_file_type, FileTransferOption opt, ProgressHandlerCallback handler)
         {
             if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
-            fixed (byte* local_file_f = System.Text.Encoding.UTF8.GetBytes(local_file))
-            fixed (byte* remote_file_f = System.Text.Encoding.UTF8.GetBytes(remote_file))
+            fixed (byte* local_file_f = StringToByteArray(local_file))
+            fixed (byte* remote_file_f = StringToByteArray(remote_file))
             {
                 var result = jalvador_UploadFile(_connection, local_file_f, remote_file_f, remote_file_type, opt, ToJalvadorHandler(handler), IntPtr.Zero);
                 if (result != ErrorCode.Success) { throw new JalvadorConnectionException(result); }
@@ -114,8 +114,8 @@ namespace Jalvador.UnifiedApi
         public unsafe void DownloadFile(string local_file, string remote_file, ProgressHandlerCallback handler)
         {
             if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
-            fixed (byte* local_file_f = System.Text.Encoding.UTF8.GetBytes(local_file))
-            fixed (byte* remote_file_f = System.Text.Encoding.UTF8.GetBytes(remote_file))
+            fixed (byte* local_file_f = StringToByteArray(local_file))
+            fixed (byte* remote_file_f = StringToByteArray(remote_file))
             {
                 var result = jalvador_DownloadFile(_connection, local_file_f, remote_file_f, ToJalvadorHandler(handler), IntPtr.Zero);
                 if (result != ErrorCode.Success) { throw new JalvadorConnectionException(result); }
@@ -131,7 +131,7 @@ namespace Jalvador.UnifiedApi
         public unsafe void Delete(string remote_file, bool compiled_code_only)
         {
             if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
-            fixed (byte* remote_file_f = System.Text.Encoding.UTF8.GetBytes(remote_file))
+            fixed (byte* remote_file_f = StringToByteArray(remote_file))
             {
                 var result = jalvador_Delete(_connection, remote_file_f, compiled_code_only);
                 if (result != ErrorCode.Success) { throw new JalvadorConnectionException(result); }
@@ -146,7 +146,7 @@ namespace Jalvador.UnifiedApi
         public unsafe void New(string target)
         {
             if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
-            fixed (byte* target_f = System.Text.Encoding.UTF8.GetBytes(target))
+            fixed (byte* target_f = StringToByteArray(target))
             {
                 var result = jalvador_New(_connection, target_f);
                 if (result != ErrorCode.Success) { throw new JalvadorConnectionException(result); }
@@ -166,7 +166,7 @@ namespace Jalvador.UnifiedApi
         public unsafe void Select(string remote_file, FileType file_type)
         {
             if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
-            fixed (byte* remote_file_f = System.Text.Encoding.UTF8.GetBytes(remote_file))
+            fixed (byte* remote_file_f = StringToByteArray(remote_file))
             {
                 var result = jalvador_Select(_connection, remote_file_f, file_type);
                 if (result != ErrorCode.Success) { throw new JalvadorConnectionException(result); }
@@ -491,7 +491,7 @@ namespace Jalvador.UnifiedApi
         public unsafe int ParamBlockDefineProgVar(string program, int process, string[] variables)
         {
             if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
-            fixed (byte* program_f = System.Text.Encoding.UTF8.GetBytes(program))
+            fixed (byte* program_f = StringToByteArray(program))
             {
                 fixed (byte** variables_f = new byte*[variables.Length])
                 {
@@ -524,7 +524,7 @@ namespace Jalvador.UnifiedApi
         {
             if (_connection == IntPtr.Zero) { throw new JalvadorConnectionException(ErrorCode.ConnectionContext); }
 
-            fixed (byte* program_f = System.Text.Encoding.UTF8.GetBytes(program))
+            fixed (byte* program_f = StringToByteArray(program))
             {
                 fixed (byte** variables_f = new byte*[variables.Length])
                 {

@@ -12,7 +12,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_fifo_name = System.Text.Encoding.UTF8.GetBytes(fifo_name))
+            fixed (byte* p_fifo_name = StringToByteArray(fifo_name))
             {
                 fixed (byte** p_prms = new byte*[prms.Length])
                 {
@@ -56,7 +56,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterDoubleValue(conn, p_param_name, out double value);
                 if (result != ErrorCode.Ok)
@@ -75,7 +75,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSystemParameterDoubleValue(conn, p_param_name, value);
                 if (result != ErrorCode.Ok)
@@ -94,7 +94,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterInt64Value(conn, p_param_name, out long value);
                 if (result != ErrorCode.Ok)
@@ -113,7 +113,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSystemParameterInt64Value(conn, p_param_name, value);
                 if (result != ErrorCode.Ok)
@@ -132,7 +132,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterUInt64Value(conn, p_param_name, out ulong value);
                 if (result != ErrorCode.Ok)
@@ -151,7 +151,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSystemParameterUInt64Value(conn, p_param_name, value);
                 if (result != ErrorCode.Ok)
@@ -170,7 +170,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterInt32Value(conn, p_param_name, out int value);
                 if (result != ErrorCode.Ok)
@@ -189,7 +189,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSystemParameterInt32Value(conn, p_param_name, value);
                 if (result != ErrorCode.Ok)
@@ -208,7 +208,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterUInt32Value(conn, p_param_name, out uint value);
                 if (result != ErrorCode.Ok)
@@ -227,7 +227,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSystemParameterUInt32Value(conn, p_param_name, value);
                 if (result != ErrorCode.Ok)
@@ -246,7 +246,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterBoolValue(conn, p_param_name, out bool value);
                 if (result != ErrorCode.Ok)
@@ -265,7 +265,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSystemParameterBoolValue(conn, p_param_name, value);
                 if (result != ErrorCode.Ok)
@@ -284,7 +284,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterStringValue4a(conn, p_param_name, buff, ref buff_size);
                 if (result != ErrorCode.Ok)
@@ -307,7 +307,7 @@ namespace Jalvador.UnifiedApi
             {
                 value = toString(s, l);
             };
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSystemParameterStringValue4b(conn, p_param_name, handler, IntPtr.Zero);
                 if (result != ErrorCode.Ok)
@@ -327,8 +327,8 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
-            fixed (byte* p_value = System.Text.Encoding.UTF8.GetBytes(value))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
+            fixed (byte* p_value = StringToByteArray(value))
             {
                 ErrorCode result = jalvador_SetSystemParameterStringValue(conn, p_param_name, p_value);
                 if (result != ErrorCode.Ok)
@@ -347,7 +347,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetAxisParameterDoubleValue(conn, p_param_name, axis, out double value);
                 if (result != ErrorCode.Ok)
@@ -366,7 +366,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetAxisParameterDoubleValue(conn, p_param_name, axis, value);
                 if (result != ErrorCode.Ok)
@@ -385,7 +385,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetAxisParameterInt64Value(conn, p_param_name, axis, out long value);
                 if (result != ErrorCode.Ok)
@@ -404,7 +404,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetAxisParameterInt64Value(conn, p_param_name, axis, value);
                 if (result != ErrorCode.Ok)
@@ -423,7 +423,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetAxisParameterUInt64Value(conn, p_param_name, axis, out ulong value);
                 if (result != ErrorCode.Ok)
@@ -442,7 +442,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetAxisParameterUInt64Value(conn, p_param_name, axis, value);
                 if (result != ErrorCode.Ok)
@@ -461,7 +461,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetAxisParameterInt32Value(conn, p_param_name, axis, out int value);
                 if (result != ErrorCode.Ok)
@@ -480,7 +480,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetAxisParameterInt32Value(conn, p_param_name, axis, value);
                 if (result != ErrorCode.Ok)
@@ -499,7 +499,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetAxisParameterUInt32Value(conn, p_param_name, axis, out uint value);
                 if (result != ErrorCode.Ok)
@@ -518,7 +518,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetAxisParameterUInt32Value(conn, p_param_name, axis, value);
                 if (result != ErrorCode.Ok)
@@ -537,7 +537,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetAxisParameterBoolValue(conn, p_param_name, axis, out bool value);
                 if (result != ErrorCode.Ok)
@@ -556,7 +556,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetAxisParameterBoolValue(conn, p_param_name, axis, value);
                 if (result != ErrorCode.Ok)
@@ -575,7 +575,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetProcessParameterDoubleValue(conn, p_param_name, process, out double value);
                 if (result != ErrorCode.Ok)
@@ -594,7 +594,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetProcessParameterDoubleValue(conn, p_param_name, process, value);
                 if (result != ErrorCode.Ok)
@@ -613,7 +613,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetProcessParameterInt64Value(conn, p_param_name, process, out long value);
                 if (result != ErrorCode.Ok)
@@ -632,7 +632,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetProcessParameterInt64Value(conn, p_param_name, process, value);
                 if (result != ErrorCode.Ok)
@@ -651,7 +651,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetProcessParameterUInt64Value(conn, p_param_name, process, out ulong value);
                 if (result != ErrorCode.Ok)
@@ -670,7 +670,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetProcessParameterUInt64Value(conn, p_param_name, process, value);
                 if (result != ErrorCode.Ok)
@@ -689,7 +689,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetProcessParameterInt32Value(conn, p_param_name, process, out int value);
                 if (result != ErrorCode.Ok)
@@ -708,7 +708,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetProcessParameterInt32Value(conn, p_param_name, process, value);
                 if (result != ErrorCode.Ok)
@@ -727,7 +727,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetProcessParameterUInt32Value(conn, p_param_name, process, out uint value);
                 if (result != ErrorCode.Ok)
@@ -746,7 +746,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetProcessParameterUInt32Value(conn, p_param_name, process, value);
                 if (result != ErrorCode.Ok)
@@ -765,7 +765,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetProcessParameterBoolValue(conn, p_param_name, process, out bool value);
                 if (result != ErrorCode.Ok)
@@ -784,7 +784,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetProcessParameterBoolValue(conn, p_param_name, process, value);
                 if (result != ErrorCode.Ok)
@@ -803,7 +803,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSlotParameterDoubleValue(conn, p_param_name, slot, out double value);
                 if (result != ErrorCode.Ok)
@@ -822,7 +822,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSlotParameterDoubleValue(conn, p_param_name, slot, value);
                 if (result != ErrorCode.Ok)
@@ -841,7 +841,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSlotParameterInt64Value(conn, p_param_name, slot, out long value);
                 if (result != ErrorCode.Ok)
@@ -860,7 +860,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSlotParameterInt64Value(conn, p_param_name, slot, value);
                 if (result != ErrorCode.Ok)
@@ -879,7 +879,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSlotParameterUInt64Value(conn, p_param_name, slot, out ulong value);
                 if (result != ErrorCode.Ok)
@@ -898,7 +898,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSlotParameterUInt64Value(conn, p_param_name, slot, value);
                 if (result != ErrorCode.Ok)
@@ -917,7 +917,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSlotParameterInt32Value(conn, p_param_name, slot, out int value);
                 if (result != ErrorCode.Ok)
@@ -936,7 +936,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSlotParameterInt32Value(conn, p_param_name, slot, value);
                 if (result != ErrorCode.Ok)
@@ -955,7 +955,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSlotParameterUInt32Value(conn, p_param_name, slot, out uint value);
                 if (result != ErrorCode.Ok)
@@ -974,7 +974,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSlotParameterUInt32Value(conn, p_param_name, slot, value);
                 if (result != ErrorCode.Ok)
@@ -993,7 +993,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetSlotParameterBoolValue(conn, p_param_name, slot, out bool value);
                 if (result != ErrorCode.Ok)
@@ -1012,7 +1012,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetSlotParameterBoolValue(conn, p_param_name, slot, value);
                 if (result != ErrorCode.Ok)
@@ -1031,7 +1031,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetPortParameterDoubleValue(conn, p_param_name, port, out double value);
                 if (result != ErrorCode.Ok)
@@ -1050,7 +1050,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetPortParameterDoubleValue(conn, p_param_name, port, value);
                 if (result != ErrorCode.Ok)
@@ -1069,7 +1069,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetPortParameterInt64Value(conn, p_param_name, port, out long value);
                 if (result != ErrorCode.Ok)
@@ -1088,7 +1088,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetPortParameterInt64Value(conn, p_param_name, port, value);
                 if (result != ErrorCode.Ok)
@@ -1107,7 +1107,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetPortParameterUInt64Value(conn, p_param_name, port, out ulong value);
                 if (result != ErrorCode.Ok)
@@ -1126,7 +1126,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetPortParameterUInt64Value(conn, p_param_name, port, value);
                 if (result != ErrorCode.Ok)
@@ -1145,7 +1145,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetPortParameterInt32Value(conn, p_param_name, port, out int value);
                 if (result != ErrorCode.Ok)
@@ -1164,7 +1164,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_SetPortParameterInt32Value(conn, p_param_name, port, value);
                 if (result != ErrorCode.Ok)
@@ -1183,7 +1183,7 @@ namespace Jalvador.UnifiedApi
             {
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
-            fixed (byte* p_param_name = System.Text.Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* p_param_name = StringToByteArray(param_name))
             {
                 ErrorCode result = jalvador_GetPortParameterUInt32Value(conn, p_param_name, port, out uint value);
                 if (result != ErrorCode.Ok)

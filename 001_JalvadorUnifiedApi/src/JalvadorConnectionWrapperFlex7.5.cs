@@ -18,7 +18,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var param_name_buffer = Encoding.UTF8.GetBytes(param_name);
+                var param_name_buffer = StringToByteArray(param_name);
 
                 fixed (byte* param_name_ptr = param_name_buffer)
                 {
@@ -37,7 +37,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var param_name_buffer = Encoding.UTF8.GetBytes(param_name);
+                var param_name_buffer = StringToByteArray(param_name);
 
                 fixed (byte* param_name_ptr = param_name_buffer)
                 {
@@ -58,7 +58,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var param_name_buffer = Encoding.UTF8.GetBytes(param_name);
+                var param_name_buffer = StringToByteArray(param_name);
                 fixed (byte* param_name_ptr = param_name_buffer)
                 {
                     var error = jalvador_SetPortParameterBoolValue(connection, param_name_ptr, port, value);
@@ -79,7 +79,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero)
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            var project_file_buffer = Encoding.UTF8.GetBytes(project_file);
+            var project_file_buffer = StringToByteArray(project_file);
 
             fixed (byte* project_file_ptr = project_file_buffer)
             {
@@ -98,7 +98,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero)
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            var project_file_buffer = Encoding.UTF8.GetBytes(key);
+            var project_file_buffer = StringToByteArray(key);
 
             fixed (byte* project_key_ptr = project_file_buffer)
             {
@@ -129,8 +129,8 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero)
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            var authority_buffer = Encoding.UTF8.GetBytes(authority);
-            var key_buffer = Encoding.UTF8.GetBytes(key);
+            var authority_buffer = StringToByteArray(authority);
+            var key_buffer = StringToByteArray(key);
 
             fixed (byte* authority_ptr = authority_buffer)
             fixed (byte* key_ptr = key_buffer)
@@ -158,7 +158,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero)
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            var authority_buffer = Encoding.UTF8.GetBytes(authority);
+            var authority_buffer = StringToByteArray(authority);
 
             fixed (byte* authority_ptr = authority_buffer)
             {

@@ -107,7 +107,7 @@ namespace Jalvador.UnifiedApi
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
 
-			fixed (byte* s = Encoding.UTF8.GetBytes(host))
+			fixed (byte* s = StringToByteArray(host))
 			{
 				var result = jalvador_SetTcpHostName(conn, s);
 				if (result != ErrorCode.NoError)
@@ -438,7 +438,7 @@ namespace Jalvador.UnifiedApi
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
 
-			fixed (byte* s = Encoding.UTF8.GetBytes(command))
+			fixed (byte* s = StringToByteArray(command))
 			{
 				var result = jalvador_Execute(conn, s);
 				if (result != ErrorCode.NoError)
@@ -456,7 +456,7 @@ namespace Jalvador.UnifiedApi
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
 
-			fixed (byte* s = Encoding.UTF8.GetBytes(command))
+			fixed (byte* s = StringToByteArray(command))
 			{
 				var result = jalvador_ExecuteWithResponse4a(conn, s, buff, ref buff_size);
 				if (result != ErrorCode.NoError)
@@ -474,7 +474,7 @@ namespace Jalvador.UnifiedApi
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
 
-			fixed (byte* s = Encoding.UTF8.GetBytes(command))
+			fixed (byte* s = StringToByteArray(command))
 			{
 				var result = jalvador_ExecuteWithResponse4b(conn, s, ToJalvadorHandler(handler), IntPtr.Zero);
 				if (result != ErrorCode.NoError)
@@ -497,7 +497,7 @@ namespace Jalvador.UnifiedApi
 			{
 				response = toString(r, l);
 			};
-			fixed (byte* s = Encoding.UTF8.GetBytes(command))
+			fixed (byte* s = StringToByteArray(command))
 			{
 				var result = jalvador_ExecuteWithResponse4c(conn, s, handler, IntPtr.Zero);
 				if (result != ErrorCode.NoError)

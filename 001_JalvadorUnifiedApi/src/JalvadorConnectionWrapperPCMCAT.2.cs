@@ -169,7 +169,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var bytes = Encoding.UTF8.GetBytes(str);
+                var bytes = StringToByteArray(str);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_SetVrString(connection, vr, ptr);
@@ -399,7 +399,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var bytes = Encoding.UTF8.GetBytes(name);
+                var bytes = StringToByteArray(name);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_StopProgram2(connection, ptr);
@@ -417,7 +417,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var bytes = Encoding.UTF8.GetBytes(name);
+                var bytes = StringToByteArray(name);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_StopProgram3(connection, ptr, process_number);
@@ -435,7 +435,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var bytes = Encoding.UTF8.GetBytes(name);
+                var bytes = StringToByteArray(name);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_RunProgram2(connection, ptr);
@@ -453,7 +453,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var bytes = Encoding.UTF8.GetBytes(name);
+                var bytes = StringToByteArray(name);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_RunProgram3(connection, ptr, process_number);
@@ -475,7 +475,7 @@ namespace Jalvador.UnifiedApi
             unsafe
             {
                 ushort crc;
-                var bytes = Encoding.UTF8.GetBytes(name);
+                var bytes = StringToByteArray(name);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_GetRemoteFileCRC(connection, ptr, out crc);
@@ -495,7 +495,7 @@ namespace Jalvador.UnifiedApi
             unsafe
             {
                 ushort crc;
-                var bytes = Encoding.UTF8.GetBytes(path);
+                var bytes = StringToByteArray(path);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_GetLocalFileCRC(connection, ptr, isBinary, out crc);
@@ -515,7 +515,7 @@ namespace Jalvador.UnifiedApi
             unsafe
             {
                 FileExistsFlags flags;
-                var bytes = Encoding.UTF8.GetBytes(name);
+                var bytes = StringToByteArray(name);
                 fixed (byte* ptr = bytes)
                 {
                     var result = jalvador_FileExists(connection, ptr, out flags);

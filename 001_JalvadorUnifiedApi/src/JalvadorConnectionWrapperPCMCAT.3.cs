@@ -65,8 +65,8 @@ namespace Jalvador.UnifiedApi {
             }
 
             unsafe {
-                fixed (byte* l2 = System.Text.Encoding.UTF8.GetBytes(local_file))
-                fixed (byte* r2 = System.Text.Encoding.UTF8.GetBytes(remote_file)) {
+                fixed (byte* l2 = StringToByteArray(local_file))
+                fixed (byte* r2 = StringToByteArray(remote_file)) {
                     var errorCode = jalvador_UploadFile(_connection, l2, r2, remote_file_type, opt, ToJalvadorHandler(handler), IntPtr.Zero);
                     if (errorCode != ErrorCode.Success) {
                         throw new JalvadorConnectionException(errorCode);
@@ -81,8 +81,8 @@ namespace Jalvador.UnifiedApi {
             }
 
             unsafe {
-                fixed (byte* l2 = System.Text.Encoding.UTF8.GetBytes(local_file))
-                fixed (byte* r2 = System.Text.Encoding.UTF8.GetBytes(remote_file)) {
+                fixed (byte* l2 = StringToByteArray(local_file))
+                fixed (byte* r2 = StringToByteArray(remote_file)) {
                     var errorCode = jalvador_DownloadFile(_connection, l2, r2, ToJalvadorHandler(handler), IntPtr.Zero);
                     if (errorCode != ErrorCode.Success) {
                         throw new JalvadorConnectionException(errorCode);
@@ -97,7 +97,7 @@ namespace Jalvador.UnifiedApi {
             }
 
             unsafe {
-                fixed (byte* r2 = System.Text.Encoding.UTF8.GetBytes(remote_file)) {
+                fixed (byte* r2 = StringToByteArray(remote_file)) {
                     var errorCode = jalvador_Delete(_connection, r2, compiled_code_only);
                     if (errorCode != ErrorCode.Success) {
                         throw new JalvadorConnectionException(errorCode);
@@ -112,7 +112,7 @@ namespace Jalvador.UnifiedApi {
             }
 
             unsafe {
-                fixed (byte* r2 = System.Text.Encoding.UTF8.GetBytes(target)) {
+                fixed (byte* r2 = StringToByteArray(target)) {
                     var errorCode = jalvador_New(_connection, r2);
                     if (errorCode != ErrorCode.Success) {
                         throw new JalvadorConnectionException(errorCode);
@@ -127,7 +127,7 @@ namespace Jalvador.UnifiedApi {
             }
 
             unsafe {
-                fixed (byte* r2 = System.Text.Encoding.UTF8.GetBytes(remote_file)) {
+                fixed (byte* r2 = StringToByteArray(remote_file)) {
                     var errorCode = jalvador_Select(_connection, r2, file_type);
                     if (errorCode != ErrorCode.Success) {
                         throw new JalvadorConnectionException(errorCode);
@@ -368,7 +368,7 @@ namespace Jalvador.UnifiedApi {
             }
 
             unsafe {
-                fixed ( byte * r2  = System.Text.Encoding.UTF8.GetBytes(program)) {
+                fixed ( byte * r2  = StringToByteArray(program)) {
                     var byteStrings = new byte*[variables.Length];
                     var bytes = new byte[JalvadorConnectionWrapperBase.CalcTotalByteSize(variables)];
                     fixed (byte** byteStrings2 = byteStrings) {
@@ -391,7 +391,7 @@ namespace Jalvador.UnifiedApi {
             }
 
             unsafe {
-                fixed ( byte * r2  = System.Text.Encoding.UTF8.GetBytes(program)) {
+                fixed ( byte * r2  = StringToByteArray(program)) {
                     var byteStrings = new byte*[variables.Length];
                     var bytes = new byte[JalvadorConnectionWrapperBase.CalcTotalByteSize(variables)];
                     fixed (byte** byteStrings2 = byteStrings) {

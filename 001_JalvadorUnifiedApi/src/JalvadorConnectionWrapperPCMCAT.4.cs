@@ -21,7 +21,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _fifo_name = Encoding.UTF8.GetBytes(fifo_name))
+			fixed (byte* _fifo_name = StringToByteArray(fifo_name))
 			{
 				fixed (byte** _prms = new byte*[prms.Length])
 				{
@@ -69,7 +69,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterDoubleValue(connection, _param_name, out Double value);
 				if (returnValue != ErrorCode.OK)
@@ -93,7 +93,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSystemParameterDoubleValue(connection, _param_name, value);
 				if (returnValue != ErrorCode.OK)
@@ -115,7 +115,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterInt64Value(connection, _param_name, out Int64 value);
 				if (returnValue != ErrorCode.OK)
@@ -139,7 +139,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSystemParameterInt64Value(connection, _param_name, value);
 				if (returnValue != ErrorCode.OK)
@@ -161,7 +161,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterUInt64Value(connection, _param_name, out UInt64 value);
 				if (returnValue != ErrorCode.OK)
@@ -185,7 +185,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSystemParameterUInt64Value(connection, _param_name, value);
 				if (returnValue != ErrorCode.OK)
@@ -207,7 +207,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterInt32Value(connection, _param_name, out Int32 value);
 				if (returnValue != ErrorCode.OK)
@@ -231,7 +231,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSystemParameterInt32Value(connection, _param_name, value);
 				if (returnValue != ErrorCode.OK)
@@ -253,7 +253,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterUInt32Value(connection, _param_name, out UInt32 value);
 				if (returnValue != ErrorCode.OK)
@@ -277,7 +277,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSystemParameterUInt32Value(connection, _param_name, value);
 				if (returnValue != ErrorCode.OK)
@@ -299,7 +299,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterBoolValue(connection, _param_name, out Boolean value);
 				if (returnValue != ErrorCode.OK)
@@ -323,7 +323,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSystemParameterBoolValue(connection, _param_name, value);
 				if (returnValue != ErrorCode.OK)
@@ -343,7 +343,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterStringValue4a(connection, _param_name, buff, ref buff_size);
 				if (returnValue != ErrorCode.OK)
@@ -366,7 +366,7 @@ namespace Jalvador.UnifiedApi
 			}
 			String value = null;
 			var hnd = new StrHandler(delegate (IntPtr ctx, byte* s, int l) { value = toString(s, l); });
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSystemParameterStringValue4b(connection, _param_name, hnd, IntPtr.Zero);
 				if (returnValue != ErrorCode.OK)
@@ -387,8 +387,8 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
-			fixed (byte* _value = Encoding.UTF8.GetBytes(value))
+			fixed (byte* _param_name = StringToByteArray(param_name))
+			fixed (byte* _value = StringToByteArray(value))
 			{
 				ErrorCode returnValue = jalvador_SetSystemParameterStringValue(connection, _param_name, _value);
 				if (returnValue != ErrorCode.OK)
@@ -411,7 +411,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetAxisParameterDoubleValue(connection, _param_name, axis, out Double value);
 				if (returnValue != ErrorCode.OK)
@@ -436,7 +436,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetAxisParameterDoubleValue(connection, _param_name, axis, value);
 				if (returnValue != ErrorCode.OK)
@@ -459,7 +459,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetAxisParameterInt64Value(connection, _param_name, axis, out Int64 value);
 				if (returnValue != ErrorCode.OK)
@@ -484,7 +484,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetAxisParameterInt64Value(connection, _param_name, axis, value);
 				if (returnValue != ErrorCode.OK)
@@ -507,7 +507,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetAxisParameterUInt64Value(connection, _param_name, axis, out UInt64 value);
 				if (returnValue != ErrorCode.OK)
@@ -532,7 +532,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetAxisParameterUInt64Value(connection, _param_name, axis, value);
 				if (returnValue != ErrorCode.OK)
@@ -555,7 +555,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetAxisParameterInt32Value(connection, _param_name, axis, out Int32 value);
 				if (returnValue != ErrorCode.OK)
@@ -580,7 +580,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetAxisParameterInt32Value(connection, _param_name, axis, value);
 				if (returnValue != ErrorCode.OK)
@@ -603,7 +603,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetAxisParameterUInt32Value(connection, _param_name, axis, out UInt32 value);
 				if (returnValue != ErrorCode.OK)
@@ -628,7 +628,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetAxisParameterUInt32Value(connection, _param_name, axis, value);
 				if (returnValue != ErrorCode.OK)
@@ -651,7 +651,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetAxisParameterBoolValue(connection, _param_name, axis, out Boolean value);
 				if (returnValue != ErrorCode.OK)
@@ -675,7 +675,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetAxisParameterBoolValue(connection, _param_name, axis, value);
 				if (returnValue != ErrorCode.OK)
@@ -698,7 +698,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetProcessParameterDoubleValue(connection, _param_name, process, out Double value);
 				if (returnValue != ErrorCode.OK)
@@ -723,7 +723,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetProcessParameterDoubleValue(connection, _param_name, process, value);
 				if (returnValue != ErrorCode.OK)
@@ -746,7 +746,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetProcessParameterInt64Value(connection, _param_name, process, out Int64 value);
 				if (returnValue != ErrorCode.OK)
@@ -771,7 +771,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetProcessParameterInt64Value(connection, _param_name, process, value);
 				if (returnValue != ErrorCode.OK)
@@ -794,7 +794,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetProcessParameterUInt64Value(connection, _param_name, process, out UInt64 value);
 				if (returnValue != ErrorCode.OK)
@@ -819,7 +819,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetProcessParameterUInt64Value(connection, _param_name, process, value);
 				if (returnValue != ErrorCode.OK)
@@ -842,7 +842,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetProcessParameterInt32Value(connection, _param_name, process, out Int32 value);
 				if (returnValue != ErrorCode.OK)
@@ -867,7 +867,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetProcessParameterInt32Value(connection, _param_name, process, value);
 				if (returnValue != ErrorCode.OK)
@@ -890,7 +890,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetProcessParameterUInt32Value(connection, _param_name, process, out UInt32 value);
 				if (returnValue != ErrorCode.OK)
@@ -915,7 +915,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetProcessParameterUInt32Value(connection, _param_name, process, value);
 				if (returnValue != ErrorCode.OK)
@@ -938,7 +938,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetProcessParameterBoolValue(connection, _param_name, process, out Boolean value);
 				if (returnValue != ErrorCode.OK)
@@ -963,7 +963,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetProcessParameterBoolValue(connection, _param_name, process, value);
 				if (returnValue != ErrorCode.OK)
@@ -986,7 +986,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSlotParameterDoubleValue(connection, _param_name, slot, out Double value);
 				if (returnValue != ErrorCode.OK)
@@ -1011,7 +1011,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSlotParameterDoubleValue(connection, _param_name, slot, value);
 				if (returnValue != ErrorCode.OK)
@@ -1034,7 +1034,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSlotParameterInt64Value(connection, _param_name, slot, out Int64 value);
 				if (returnValue != ErrorCode.OK)
@@ -1059,7 +1059,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSlotParameterInt64Value(connection, _param_name, slot, value);
 				if (returnValue != ErrorCode.OK)
@@ -1082,7 +1082,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSlotParameterUInt64Value(connection, _param_name, slot, out UInt64 value);
 				if (returnValue != ErrorCode.OK)
@@ -1107,7 +1107,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSlotParameterUInt64Value(connection, _param_name, slot, value);
 				if (returnValue != ErrorCode.OK)
@@ -1130,7 +1130,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSlotParameterInt32Value(connection, _param_name, slot, out Int32 value);
 				if (returnValue != ErrorCode.OK)
@@ -1155,7 +1155,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSlotParameterInt32Value(connection, _param_name, slot, value);
 				if (returnValue != ErrorCode.OK)
@@ -1178,7 +1178,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSlotParameterUInt32Value(connection, _param_name, slot, out UInt32 value);
 				if (returnValue != ErrorCode.OK)
@@ -1203,7 +1203,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSlotParameterUInt32Value(connection, _param_name, slot, value);
 				if (returnValue != ErrorCode.OK)
@@ -1226,7 +1226,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetSlotParameterBoolValue(connection, _param_name, slot, out Boolean value);
 				if (returnValue != ErrorCode.OK)
@@ -1251,7 +1251,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetSlotParameterBoolValue(connection, _param_name, slot, value);
 				if (returnValue != ErrorCode.OK)
@@ -1274,7 +1274,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetPortParameterDoubleValue(connection, _param_name, port, out Double value);
 				if (returnValue != ErrorCode.OK)
@@ -1299,7 +1299,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetPortParameterDoubleValue(connection, _param_name, port, value);
 				if (returnValue != ErrorCode.OK)
@@ -1322,7 +1322,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetPortParameterInt64Value(connection, _param_name, port, out Int64 value);
 				if (returnValue != ErrorCode.OK)
@@ -1347,7 +1347,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetPortParameterInt64Value(connection, _param_name, port, value);
 				if (returnValue != ErrorCode.OK)
@@ -1370,7 +1370,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetPortParameterUInt64Value(connection, _param_name, port, out UInt64 value);
 				if (returnValue != ErrorCode.OK)
@@ -1395,7 +1395,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetPortParameterUInt64Value(connection, _param_name, port, value);
 				if (returnValue != ErrorCode.OK)
@@ -1418,7 +1418,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetPortParameterInt32Value(connection, _param_name, port, out Int32 value);
 				if (returnValue != ErrorCode.OK)
@@ -1443,7 +1443,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_SetPortParameterInt32Value(connection, _param_name, port, value);
 				if (returnValue != ErrorCode.OK)
@@ -1466,7 +1466,7 @@ namespace Jalvador.UnifiedApi
 			{
 				throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			}
-			fixed (byte* _param_name = Encoding.UTF8.GetBytes(param_name))
+			fixed (byte* _param_name = StringToByteArray(param_name))
 			{
 				ErrorCode returnValue = jalvador_GetPortParameterUInt32Value(connection, _param_name, port, out UInt32 value);
 				if (returnValue != ErrorCode.OK)

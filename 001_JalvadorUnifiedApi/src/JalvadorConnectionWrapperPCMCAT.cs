@@ -155,7 +155,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* pHost = Encoding.UTF8.GetBytes(host))
+                fixed (byte* pHost = StringToByteArray(host))
                 {
                     var error = jalvador_SetTcpHostName(handle, pHost);
                     if (error != ErrorCode.Successful)
@@ -492,7 +492,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* pCommand = Encoding.UTF8.GetBytes(command))
+                fixed (byte* pCommand = StringToByteArray(command))
                 {
                     var error = jalvador_Execute(conn, pCommand);
                     if (error != ErrorCode.Successful)
@@ -510,7 +510,7 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            fixed (byte* pCommand = Encoding.UTF8.GetBytes(command))
+            fixed (byte* pCommand = StringToByteArray(command))
             {
                 var error = jalvador_ExecuteWithResponse4a(conn, pCommand, buff, ref buff_size);
                 if (error != ErrorCode.Successful)
@@ -529,7 +529,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                fixed (byte* pCommand = Encoding.UTF8.GetBytes(command))
+                fixed (byte* pCommand = StringToByteArray(command))
                 {
                     var error = jalvador_ExecuteWithResponse4b(conn, pCommand, ToJalvadorHandler(handler), IntPtr.Zero);
                     if (error != ErrorCode.Successful)
@@ -549,7 +549,7 @@ namespace Jalvador.UnifiedApi
 
             string response = null;
             var hnd = new StrHandler(delegate (IntPtr ctx, byte* s, int l) { response = toString(s, l); });
-            fixed (byte* pCommand = Encoding.UTF8.GetBytes(command))
+            fixed (byte* pCommand = StringToByteArray(command))
             {
                 var error = jalvador_ExecuteWithResponse4c(conn, pCommand, hnd, IntPtr.Zero);
                 if (error != ErrorCode.Successful)

@@ -135,7 +135,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(str);
+                var asciiArray = StringToByteArray(str);
                 fixed (byte* ptrString = asciiArray)
                 {
                     var ret = jalvador_SetVrString(_connection, vr, ptrString);
@@ -324,7 +324,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(name); 
+                var asciiArray = StringToByteArray(name); 
                 fixed (byte* ptrString = asciiArray)
                 {
                     var ret = jalvador_StopProgram2(_connection, ptrString);
@@ -339,7 +339,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(name);
+                var asciiArray = StringToByteArray(name);
                 fixed (byte* ptrString = asciiArray)
                 {
                     var ret = jalvador_StopProgram3(_connection, ptrString, process_number);
@@ -354,7 +354,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(name); 
+                var asciiArray = StringToByteArray(name); 
                 fixed (byte* ptrString = asciiArray)
                 {
                     var ret = jalvador_RunProgram2(_connection, ptrString);
@@ -369,7 +369,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(name);
+                var asciiArray = StringToByteArray(name);
                 fixed (byte* ptrString = asciiArray)
                 {
                     var ret = jalvador_RunProgram3(_connection, ptrString, process_number);
@@ -385,7 +385,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(name);
+                var asciiArray = StringToByteArray(name);
                 fixed (byte* ptrString = asciiArray)
                 {
                     ErrorCode ret;
@@ -404,7 +404,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(path);
+                var asciiArray = StringToByteArray(path);
                 fixed (byte* ptrString = asciiArray)
                 {
                     ErrorCode ret;
@@ -423,7 +423,7 @@ namespace Jalvador.UnifiedApi
 
             unsafe
             {
-                var asciiArray = Encoding.UTF8.GetBytes(name);
+                var asciiArray = StringToByteArray(name);
                 fixed (byte* ptrString = asciiArray)
                 {
                     ErrorCode ret;

@@ -45,8 +45,8 @@ namespace Jalvador.UnifiedApi {
 			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			unsafe
 			{
-				fixed (byte* local_filePtr = Encoding.UTF8.GetBytes(local_file))
-				fixed (byte* remote_filePtr = Encoding.UTF8.GetBytes(remote_file)) {
+				fixed (byte* local_filePtr = StringToByteArray(local_file))
+				fixed (byte* remote_filePtr = StringToByteArray(remote_file)) {
 					var err = jalvador_UploadFile(conn, local_filePtr, remote_filePtr, remote_file_type, opt, ToJalvadorHandler(handler), IntPtr.Zero);
 					if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
 				}
@@ -57,8 +57,8 @@ namespace Jalvador.UnifiedApi {
 			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			unsafe
 			{
-				fixed (byte* local_filePtr = Encoding.UTF8.GetBytes(local_file))
-				fixed (byte* remote_filePtr = Encoding.UTF8.GetBytes(remote_file)) {
+				fixed (byte* local_filePtr = StringToByteArray(local_file))
+				fixed (byte* remote_filePtr = StringToByteArray(remote_file)) {
 					var err = jalvador_DownloadFile(conn, local_filePtr, remote_filePtr, ToJalvadorHandler(handler), IntPtr.Zero);
 					if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
 				}
@@ -69,7 +69,7 @@ namespace Jalvador.UnifiedApi {
 			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			unsafe
 			{
-				fixed (byte* remote_filePtr = Encoding.UTF8.GetBytes(remote_file)) {
+				fixed (byte* remote_filePtr = StringToByteArray(remote_file)) {
 					var err = jalvador_Delete(conn, remote_filePtr, compiled_code_only);
 					if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
 				}
@@ -80,7 +80,7 @@ namespace Jalvador.UnifiedApi {
 			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			unsafe
 			{
-				fixed (byte* targetPtr = Encoding.UTF8.GetBytes(target)) {
+				fixed (byte* targetPtr = StringToByteArray(target)) {
 					var err = jalvador_New(conn, targetPtr);
 					if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
 				}
@@ -91,7 +91,7 @@ namespace Jalvador.UnifiedApi {
 			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			unsafe
 			{
-				fixed (byte* remote_filePtr = Encoding.UTF8.GetBytes(remote_file)) {
+				fixed (byte* remote_filePtr = StringToByteArray(remote_file)) {
 					var err = jalvador_Select(conn, remote_filePtr, file_type);
 					if (err != ErrorCode.OK) throw new JalvadorConnectionException(err);
 				}
@@ -272,7 +272,7 @@ namespace Jalvador.UnifiedApi {
 			var size = 0;
 			unsafe
 			{
-				fixed (byte* programPtr = Encoding.UTF8.GetBytes(program)) {
+				fixed (byte* programPtr = StringToByteArray(program)) {
 					var variables_Pointers = new byte*[variables.Length];
 					var buffer = new byte[CalcTotalByteSize(variables)];
 					fixed (byte** variablesPtrs = variables_Pointers) {
@@ -291,7 +291,7 @@ namespace Jalvador.UnifiedApi {
 			if (conn == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 			unsafe
 			{
-				fixed (byte* programPtr = Encoding.UTF8.GetBytes(program)) {
+				fixed (byte* programPtr = StringToByteArray(program)) {
 					var variables_Pointers = new byte*[variables.Length];
 					var buffer = new byte[CalcTotalByteSize(variables)];
 					fixed (byte** variablesPtrs = variables_Pointers) {

@@ -26,7 +26,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* fifo_name_ptr = Encoding.UTF8.GetBytes(fifo_name))
+            fixed (byte* fifo_name_ptr = StringToByteArray(fifo_name))
             fixed (byte** prms_array = new byte*[prms.Length])
             fixed (byte* param_bytes = new byte[CalcTotalByteSize(prms)])
             {
@@ -54,7 +54,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             double value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterDoubleValue(connection, param_name_ptr, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -67,7 +67,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSystemParameterDoubleValue(connection, param_name_ptr, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -80,7 +80,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             long value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterInt64Value(connection, param_name_ptr, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -93,7 +93,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSystemParameterInt64Value(connection, param_name_ptr, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -106,7 +106,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             ulong value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterUInt64Value(connection, param_name_ptr, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -119,7 +119,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSystemParameterUInt64Value(connection, param_name_ptr, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -132,7 +132,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             int value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterInt32Value(connection, param_name_ptr, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -145,7 +145,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSystemParameterInt32Value(connection, param_name_ptr, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -158,7 +158,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             uint value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterUInt32Value(connection, param_name_ptr, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -171,7 +171,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSystemParameterUInt32Value(connection, param_name_ptr, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -184,7 +184,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             bool value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterBoolValue(connection, param_name_ptr, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -197,7 +197,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSystemParameterBoolValue(connection, param_name_ptr, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -209,7 +209,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterStringValue4a(connection, param_name_ptr, buff, ref buff_size);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -223,7 +223,7 @@ namespace Jalvador.UnifiedApi
 
             string value = null;
             StrHandler handler = (c, s, l) => value = toString(s, l);
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSystemParameterStringValue4b(connection, param_name_ptr, handler, IntPtr.Zero);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -236,8 +236,8 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
-            fixed (byte* value_ptr = Encoding.UTF8.GetBytes(value))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
+            fixed (byte* value_ptr = StringToByteArray(value))
             {
                 ErrorCode status = jalvador_SetSystemParameterStringValue(connection, param_name_ptr, value_ptr);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -252,7 +252,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             double value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetAxisParameterDoubleValue(connection, param_name_ptr, axis, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -265,7 +265,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetAxisParameterDoubleValue(connection, param_name_ptr, axis, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -278,7 +278,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             long value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetAxisParameterInt64Value(connection, param_name_ptr, axis, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -291,7 +291,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetAxisParameterInt64Value(connection, param_name_ptr, axis, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -304,7 +304,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             ulong value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetAxisParameterUInt64Value(connection, param_name_ptr, axis, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -317,7 +317,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetAxisParameterUInt64Value(connection, param_name_ptr, axis, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -330,7 +330,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             int value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetAxisParameterInt32Value(connection, param_name_ptr, axis, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -343,7 +343,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetAxisParameterInt32Value(connection, param_name_ptr, axis, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -356,7 +356,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             uint value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetAxisParameterUInt32Value(connection, param_name_ptr, axis, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -369,7 +369,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetAxisParameterUInt32Value(connection, param_name_ptr, axis, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -382,7 +382,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             bool value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetAxisParameterBoolValue(connection, param_name_ptr, axis, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -395,7 +395,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetAxisParameterBoolValue(connection, param_name_ptr, axis, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -410,7 +410,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             double value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetProcessParameterDoubleValue(connection, param_name_ptr, process, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -423,7 +423,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetProcessParameterDoubleValue(connection, param_name_ptr, process, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -436,7 +436,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             long value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetProcessParameterInt64Value(connection, param_name_ptr, process, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -449,7 +449,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetProcessParameterInt64Value(connection, param_name_ptr, process, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -462,7 +462,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             ulong value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetProcessParameterUInt64Value(connection, param_name_ptr, process, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -475,7 +475,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetProcessParameterUInt64Value(connection, param_name_ptr, process, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -488,7 +488,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             int value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetProcessParameterInt32Value(connection, param_name_ptr, process, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -501,7 +501,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetProcessParameterInt32Value(connection, param_name_ptr, process, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -514,7 +514,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             uint value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetProcessParameterUInt32Value(connection, param_name_ptr, process, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -527,7 +527,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetProcessParameterUInt32Value(connection, param_name_ptr, process, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -540,7 +540,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             bool value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetProcessParameterBoolValue(connection, param_name_ptr, process, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -553,7 +553,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetProcessParameterBoolValue(connection, param_name_ptr, process, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -568,7 +568,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             double value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSlotParameterDoubleValue(connection, param_name_ptr, slot, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -581,7 +581,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSlotParameterDoubleValue(connection, param_name_ptr, slot, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -594,7 +594,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             long value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSlotParameterInt64Value(connection, param_name_ptr, slot, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -607,7 +607,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSlotParameterInt64Value(connection, param_name_ptr, slot, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -620,7 +620,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             ulong value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSlotParameterUInt64Value(connection, param_name_ptr, slot, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -633,7 +633,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSlotParameterUInt64Value(connection, param_name_ptr, slot, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -646,7 +646,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             int value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSlotParameterInt32Value(connection, param_name_ptr, slot, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -659,7 +659,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSlotParameterInt32Value(connection, param_name_ptr, slot, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -672,7 +672,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             uint value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSlotParameterUInt32Value(connection, param_name_ptr, slot, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -685,7 +685,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSlotParameterUInt32Value(connection, param_name_ptr, slot, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -698,7 +698,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             bool value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetSlotParameterBoolValue(connection, param_name_ptr, slot, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -711,7 +711,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetSlotParameterBoolValue(connection, param_name_ptr, slot, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -726,7 +726,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             double value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetPortParameterDoubleValue(connection, param_name_ptr, port, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -739,7 +739,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetPortParameterDoubleValue(connection, param_name_ptr, port, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -752,7 +752,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             long value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetPortParameterInt64Value(connection, param_name_ptr, port, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -765,7 +765,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetPortParameterInt64Value(connection, param_name_ptr, port, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -778,7 +778,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             ulong value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetPortParameterUInt64Value(connection, param_name_ptr, port, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -791,7 +791,7 @@ namespace Jalvador.UnifiedApi
             IntPtr connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_SetPortParameterUInt64Value(connection, param_name_ptr, port, value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);
@@ -804,7 +804,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
 
             int value;
-            fixed (byte* param_name_ptr = Encoding.UTF8.GetBytes(param_name))
+            fixed (byte* param_name_ptr = StringToByteArray(param_name))
             {
                 ErrorCode status = jalvador_GetPortParameterInt32Value(connection, param_name_ptr, port, out value);
                 if (status != ErrorCode.None) throw new JalvadorConnectionException(status);

@@ -34,12 +34,11 @@ namespace Jalvador.UnifiedApi
             }
 
             // UTF-8 turns "AB" into the two bytes 0x41 0x42, while a letter such as "é" takes two
-            // bytes. A null name makes GetBytes throw ArgumentNullException, so the native call is
-            // never reached. An empty name gives an empty array.
-            var param_name_arr = Encoding.UTF8.GetBytes(param_name);
+            // bytes, and a 0 byte ends them. A null name makes StringToByteArray throw
+            // ArgumentNullException, so the native call is never reached.
+            var param_name_arr = StringToByteArray(param_name);
             // Pinning stops the garbage collector from moving the array while native code reads
-            // through parampara. The pointer is valid only inside this block, and for an empty
-            // array fixed yields a null pointer.
+            // through parampara. The pointer is valid only inside this block.
             fixed (byte* parampara = param_name_arr)
             {
                 var ret = jalvador_SetPortParameterInt32Value(conn, parampara, port, value);
@@ -65,7 +64,7 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            var param_name_arr = Encoding.UTF8.GetBytes(param_name);
+            var param_name_arr = StringToByteArray(param_name);
             fixed (byte* parampara = param_name_arr)
             {
                 // The native function fills value through the out parameter, and var takes its
@@ -96,7 +95,7 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            var param_name_arr = Encoding.UTF8.GetBytes(param_name);
+            var param_name_arr = StringToByteArray(param_name);
             fixed (byte* parampara = param_name_arr)
             {
                 var ret = jalvador_SetPortParameterUInt32Value(conn, parampara, port, value);
@@ -119,7 +118,7 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            var param_name_arr = Encoding.UTF8.GetBytes(param_name);
+            var param_name_arr = StringToByteArray(param_name);
             fixed (byte* parampara = param_name_arr)
             {
                 var ret = jalvador_GetPortParameterBoolValue(conn, parampara, port, out var value);
@@ -143,7 +142,7 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            var param_name_arr = Encoding.UTF8.GetBytes(param_name);
+            var param_name_arr = StringToByteArray(param_name);
             fixed (byte* parampara = param_name_arr)
             {
                 var ret = jalvador_SetPortParameterBoolValue(conn, parampara, port, value);
@@ -167,9 +166,9 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            // A null path throws ArgumentNullException from GetBytes before the connection is
+            // A null path throws ArgumentNullException from StringToByteArray before the connection is
             // used. The path is passed on as bytes, with no check here that the file exists.
-            var project_file_arr = System.Text.Encoding.UTF8.GetBytes(project_file);
+            var project_file_arr = StringToByteArray(project_file);
             fixed (byte* watchpara = project_file_arr)
             {
                 // IntPtr.Zero is the fourth argument, the same value ProjectKeyRegistryList passes
@@ -197,9 +196,9 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            // A null key throws ArgumentNullException here. An empty key becomes an empty array,
-            // and so a null pointer inside fixed.
-            var arr = Encoding.UTF8.GetBytes(key);
+            // A null key throws ArgumentNullException here. An empty key reaches native code as an
+            // empty string.
+            var arr = StringToByteArray(key);
             fixed (byte* karr = arr)
             {
                 var ret = jalvador_ProjectKey(conn, karr, security_code);
@@ -243,8 +242,8 @@ namespace Jalvador.UnifiedApi
                 throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             }
 
-            fixed (byte* aarr = Encoding.UTF8.GetBytes(authority))
-            fixed (byte* karr = Encoding.UTF8.GetBytes(key))
+            fixed (byte* aarr = StringToByteArray(authority))
+            fixed (byte* karr = StringToByteArray(key))
             {
                 var ret = jalvador_ProjectKeyRegistryStore(conn, aarr, karr, security_code);
                 if (ret != 0)
@@ -286,8 +285,8 @@ namespace Jalvador.UnifiedApi
             }
 
             // A null authority throws ArgumentNullException before the native call. An empty one
-            // reaches native code as a null pointer.
-            var arr = Encoding.UTF8.GetBytes(authority);
+            // reaches native code as an empty string.
+            var arr = StringToByteArray(authority);
             fixed (byte* karr = arr)
             {
                 var ret = jalvador_ProjectKeyRegistryUse(conn, karr);

@@ -88,7 +88,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             unsafe
             {
-                fixed (byte* h = Encoding.UTF8.GetBytes(host))
+                fixed (byte* h = StringToByteArray(host))
                 {
                     var error = jalvador_SetTcpHostName(connection, h);
                     if (error != ErrorCode.NoError) throw new JalvadorConnectionException(error);
@@ -270,7 +270,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             unsafe
             {
-                fixed (byte* cmd = Encoding.UTF8.GetBytes(command))
+                fixed (byte* cmd = StringToByteArray(command))
                 {
                     var error = jalvador_Execute(connection, cmd);
                     if (error != ErrorCode.NoError) throw new JalvadorConnectionException(error);
@@ -282,7 +282,7 @@ namespace Jalvador.UnifiedApi
         {
             var connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
-            fixed (byte* cmd = Encoding.UTF8.GetBytes(command))
+            fixed (byte* cmd = StringToByteArray(command))
             {
                 var error = jalvador_ExecuteWithResponse4a(connection, cmd, buff, ref buff_size);
                 if (error != ErrorCode.NoError) throw new JalvadorConnectionException(error);
@@ -293,7 +293,7 @@ namespace Jalvador.UnifiedApi
         {
             var connection = _connection;
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
-            fixed (byte* cmd = Encoding.UTF8.GetBytes(command))
+            fixed (byte* cmd = StringToByteArray(command))
             {
                 var error = jalvador_ExecuteWithResponse4b(connection, cmd, ToJalvadorHandler(handler), IntPtr.Zero);
                 if (error != ErrorCode.NoError) throw new JalvadorConnectionException(error);
@@ -306,7 +306,7 @@ namespace Jalvador.UnifiedApi
             if (connection == IntPtr.Zero) throw new JalvadorConnectionException(ErrorCode.ConnectionContext);
             string response = null;
             StrHandler handler = (c, s, l) => response = toString(s, l);
-            fixed (byte* cmd = Encoding.UTF8.GetBytes(command))
+            fixed (byte* cmd = StringToByteArray(command))
             {
                 var error = jalvador_ExecuteWithResponse4c(connection, cmd, handler, IntPtr.Zero);
                 if (error != ErrorCode.NoError) throw new JalvadorConnectionException(error);

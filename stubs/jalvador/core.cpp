@@ -443,7 +443,7 @@ static bool computed(Conn* c, Kind k, const std::string& n, int index, Num* v)
     }
     if (k == Process && n == "PROC_STATUS")
     {
-        *v = ctl->running[index].empty() ? 0 /* Stopped */ : 1 /* Running */;
+        *v = ctl->running[index].empty() ? 0 /* Stopped */ : 1 /* Ready: running a program */;
         return true;
     }
     return false;

@@ -90,6 +90,7 @@ struct StoredFile
 {
     int32_t type;
     std::vector<uint8_t> data;
+    bool compiled = false; // a program's compiled code
 };
 
 struct Slave
