@@ -130,6 +130,14 @@ namespace
     };
 }
 
+// Reads one value named as in a command: a number, VR(n), TABLE(n) or a parameter (UNITS AXIS(1)).
+ErrorCode read_named(Conn* c, const std::string& what, Num* v)
+{
+    Parser parser{c, what};
+    ErrorCode e = parser.value(v);
+    return e ? e : parser.done() ? err::None : err::NotRecognised;
+}
+
 // Runs each statement of a command line (statements split by ':' or new lines), stopping at the first error.
 static ErrorCode run_command(Conn* c, const uint8_t* command, std::string* out)
 {

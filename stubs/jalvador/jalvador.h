@@ -137,6 +137,24 @@ struct Controller
     std::map<int, PSwitchDef> pswitches;
     std::map<int, int> addDac;                                           // axis -> axis whose DAC it adds
     std::map<int, double> encoderRatio, stepRatio;                       // axis -> ratio, 1 when not set
+    struct Scope
+    {
+        bool on = false;
+        uint32_t period = 1, tableStart = 0, tableEnd = 0, fifoSize = 0, sampleCount = 0;
+        std::string fifo;
+        std::vector<std::string> params;
+    } scope;
+};
+
+struct Block
+{
+    int kind;                                 // what the block lists: VRs, TABLE entries, parameters, variables, I/O
+    std::vector<uint32_t> indices;            // VRs or TABLE entries
+    std::vector<std::string> names;           // axis or system parameters, or program variables
+    std::string program;                      // the program of the variables
+    std::vector<std::pair<uint32_t, uint32_t>> ranges; // I/O ranges: first channel and count
+    std::map<std::string, std::string> last;  // what each item was at the last fetch
+    std::vector<std::string> fetched;         // program variable texts handed out by the last fetch
 };
 
 struct Conn
@@ -149,6 +167,8 @@ struct Conn
     bool open = false;
     std::vector<int32_t> base = {0};
     Controller* ctl = nullptr;
+    std::map<int, Block> blocks;
+    int nextBlock = 1;
 };
 
 extern std::recursive_mutex G;
@@ -166,6 +186,8 @@ ErrorCode get_param(Conn* c, Kind k, const std::string& name, int index, Num* va
 ErrorCode set_param(Conn* c, Kind k, const std::string& name, int index, Num value);
 Num& stored(Controller* ctl, Kind k, const std::string& name, int index);
 bool known(Kind k, const std::string& name);
+ErrorCode read_named(Conn* c, const std::string& what, Num* v);
+ErrorCode to_buffer(const std::string& s, uint8_t* buff, uint32_t* size);
 
 // Motion: the axis a call names, or the base axis when it names none.
 int axis_of(Conn* c, int axis);
