@@ -123,14 +123,16 @@ API uint32_t jalvador_GetConnectionType(Conn* c)
 
 API ErrorCode jalvador_GetApiVersion(Conn* c, VersionInfo* v)
 {
-    if (!c) return err::ConnectionContext;
+    LOCK;
+    NEED_OPEN(c);
     *v = VersionInfo{figures::ApiVersion[0], figures::ApiVersion[1], figures::ApiVersion[2], figures::ApiVersion[3]};
     return err::None;
 }
 
 API ErrorCode jalvador_GetApiVersionStr(Conn* c, StrHandler handler, void* context)
 {
-    if (!c) return err::ConnectionContext;
+    LOCK;
+    NEED_OPEN(c);
     char s[64];
     snprintf(s, sizeof s, "%u.%u.%u.%u", figures::ApiVersion[0], figures::ApiVersion[1], figures::ApiVersion[2], figures::ApiVersion[3]);
     give(handler, context, s);

@@ -171,7 +171,7 @@ API ErrorCode jalvador_GetRemoteFileCRC(Conn* c, const uint8_t* remote, uint16_t
 API ErrorCode jalvador_GetLocalFileCRC(Conn* c, const uint8_t* path, BOOL32 isBinary, uint16_t* crc)
 {
     LOCK;
-    if (!c) return err::ConnectionContext;
+    NEED_OPEN(c);
     std::vector<uint8_t> data;
     if (!read_local(text(path), &data)) return err::BadArgument;
     *crc = crc16(isBinary ? std::string(data.begin(), data.end()) : without_cr(data));

@@ -35,11 +35,11 @@ namespace JalvadorUnifiedApi.Tests
             connection.SetTcpConnectTimeout(2500);
             Assert.Equal(1500u, connection.GetTcpCommandTimeout());
             Assert.Equal(2500u, connection.GetTcpConnectTimeout());
-            Assert.Equal(new Version(1, 0, 0, 0), connection.GetApiVersion());
-            Assert.Equal("1.0.0.0", connection.GetApiVersionStr());
 
             connection.OpenConnection();
             Assert.True(connection.IsConnected);
+            Assert.Equal(new Version(1, 0, 0, 0), connection.GetApiVersion());
+            Assert.Equal("1.0.0.0", connection.GetApiVersionStr());
             Assert.Equal(ConnectionType.TCP, connection.ConnectionType);
             Assert.Equal(connection.GetSystemParameter_VERSION(), connection.GetFirmwareVersionNumber());
 
