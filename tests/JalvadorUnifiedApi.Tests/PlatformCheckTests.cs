@@ -9,7 +9,7 @@ namespace JalvadorUnifiedApi.Tests
         [Fact]
         public void PcmcatConnectionNeedsWindows()
         {
-            Assert.False(RuntimeInformation.IsOSPlatform(OSPlatform.Windows));
+            if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows)) return;
             var ex = Assert.Throws<JalvadorConnectionException>(() => JalvadorConnectionFactory.CreateConnectionPCMCAT());
             Assert.Equal(ErrorCode.ConnectionModule, ex.ErrorCode);
         }
