@@ -5,11 +5,6 @@
 #include <cstdio>
 #include <cstdlib>
 
-ErrorCode to_buffer(const std::string& s, uint8_t* buff, uint32_t* size);
-struct DataStreamPacket;
-typedef void (*StreamHandler)(void* context, DataStreamPacket* packet, const uint8_t* buff);
-void stream(StreamHandler handler, void* context, const std::string& s);
-void stop_axis(Conn* c, int axis);
 
 namespace
 {

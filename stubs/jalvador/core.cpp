@@ -290,9 +290,6 @@ API ErrorCode jalvador_GetVrString4a(Conn* c, uint32_t vr, uint8_t* buff, uint32
     return e ? e : to_buffer(s, buff, size);
 }
 
-struct DataStreamPacket { uint32_t total_length, packet_number, packet_count, data_length; };
-typedef void (*StreamHandler)(void* context, DataStreamPacket* packet, const uint8_t* buff);
-
 // Sends text to a stream handler in one packet.
 void stream(StreamHandler handler, void* context, const std::string& s)
 {

@@ -86,6 +86,9 @@ typedef void (*DblArrHandler)(void* context, double* arr, int32_t arrLen);
 
 struct VersionInfo { uint16_t major, minor, patch, build; };
 
+struct DataStreamPacket { uint32_t total_length, packet_number, packet_count, data_length; };
+typedef void (*StreamHandler)(void* context, DataStreamPacket* packet, const uint8_t* buff);
+
 struct StoredFile
 {
     int32_t type;
@@ -188,11 +191,13 @@ Num& stored(Controller* ctl, Kind k, const std::string& name, int index);
 bool known(Kind k, const std::string& name);
 ErrorCode read_named(Conn* c, const std::string& what, Num* v);
 ErrorCode to_buffer(const std::string& s, uint8_t* buff, uint32_t* size);
+void stream(StreamHandler handler, void* context, const std::string& s);
 
 // Motion: the axis a call names, or the base axis when it names none.
 int axis_of(Conn* c, int axis);
 bool axis_ok(int axis);
 void move_to(Conn* c, int axis, double target, uint32_t motionType);
+void stop_axis(Conn* c, int axis);
 inline double ratio_of(const std::map<int, double>& ratios, int axis)
 {
     auto it = ratios.find(axis);
