@@ -1,6 +1,7 @@
 // Stand-in for the native connection module: not the maker's code.
 // Contexts and connections, error texts, events, variables, I/O and parameters.
 #include "jalvador.h"
+#include <arpa/inet.h>
 #include <cmath>
 #include <cstdio>
 #include <cstdlib>
@@ -98,6 +99,9 @@ API ErrorCode jalvador_OpenConnection(Conn* c)
 {
     LOCK;
     if (!c) return err::ConnectionContext;
+    in_addr address;
+    if (!c->host.empty() && c->host.find_first_not_of("0123456789.") == std::string::npos && inet_pton(AF_INET, c->host.c_str(), &address) != 1)
+        return err::FailedOpenConnection; // digits and dots that are no IPv4 address reach no controller
     Controller*& ctl = controllers()[c->host];
     if (!ctl) ctl = new Controller();
     c->ctl = ctl;

@@ -31,6 +31,7 @@ namespace err
     const ErrorCode ProgramNotFound = Ctl | 27;
     const ErrorCode ProgramNotRunning = Ctl | 76;
     const ErrorCode SlaveError = Ctl | 87;
+    const ErrorCode FailedOpenConnection = Ctl | 167;
     const ErrorCode FileNotFound = Ctl | 129;        // FILE ERROR - FILE NOT FOUND
 }
 

@@ -136,6 +136,23 @@ namespace JalvadorUnifiedApi.Tests
         }
 
         [Fact]
+        public void ConnectToAnUnreachableControllerOnlyShowsTheError()
+        {
+            using (var form = Start())
+            {
+                Type(form, "tbIP", "192.168.0.300");
+                var state = Text(form, "tbECTAState");
+                var texts = ClosingMessageBoxes(() => Click(form, "btnConnect"));
+
+                Assert.Single(texts);
+                Assert.Contains("Connection Error:", texts[0]);
+                Assert.Equal(Color.Maroon, Field<PictureBox>(form, "connectionLight").BackColor);
+                Assert.Equal(state, Text(form, "tbECTAState"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void WatchdogButtonsSetTheWatchdog()
         {
             using (var form = Connected("192.168.0.12"))

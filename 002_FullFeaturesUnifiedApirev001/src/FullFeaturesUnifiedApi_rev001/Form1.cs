@@ -87,6 +87,7 @@ namespace FullFeaturesUnifiedApi_rev001
             catch (JalvadorConnectionException s)
             {
                 MessageBox.Show("Connection Error:" + s.Message);
+                return;
             }
 
             tbECTAState.Text = _sample.getEthercatState(0);
