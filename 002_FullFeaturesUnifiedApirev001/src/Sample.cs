@@ -40,7 +40,7 @@ class Sample : IDisposable
 
     ~Sample()
     {
-        Dispose();
+        Dispose(false);
     }
 
     // Used for OPEN ALARM on axes comand
@@ -74,8 +74,14 @@ class Sample : IDisposable
 
     public void Dispose()
     {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private void Dispose(bool disposing)
+    {
         var conn = Interlocked.Exchange(ref _connection, null);
-        if (conn == null) return;
+        if (conn == null || !disposing) return;
 
         conn.Dispose();
     }
