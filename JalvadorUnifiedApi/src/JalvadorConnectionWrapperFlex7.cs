@@ -23,7 +23,7 @@ namespace Jalvador.UnifiedApi
 			return errorStr;
 		}
 
-		public static new IJalvadorConnection Create(ConnectionEventHandler connHandler = null)
+		public static IJalvadorConnection Create(ConnectionEventHandler connHandler = null)
 		{
 			if (NativeDllLoader.IsWindows || NativeDllLoader.GetRIDArch() != "arm64")
 			{

@@ -694,7 +694,7 @@ namespace Jalvador.UnifiedApi {
             if (errorCode != ErrorCode.Success) { 	
                 throw new JalvadorConnectionException(errorCode);
             }
-            return (double) value;
+            return value;
         }
 
         public Int64 ParamBlockGetProgInt64Value(int blk, UInt32 index){
@@ -727,7 +727,7 @@ namespace Jalvador.UnifiedApi {
             if (errorCode != ErrorCode.Success) { 	
                 throw new JalvadorConnectionException(errorCode);
             }
-            return (int) value;
+            return value;
         }
 
         public UInt32 ParamBlockGetProgUInt32Value(int blk, UInt32 index){
