@@ -201,15 +201,13 @@ class Sample : IDisposable
 
     public bool getD_OUT(uint channel)
     {
-       bool dOutVal = _connection.GetDOut(channel);
-       return dOutVal;
+       return _connection.GetDOut(channel);
     }
 
     public bool getD_IN(uint channel) 
     {
         // Get digital input
-        bool dOutVal = _connection.GetDIn(channel);
-        return dOutVal;
+        return _connection.GetDIn(channel);
     }
 
     public void setA_OUT(uint channel , int aoutVal) {
@@ -218,14 +216,12 @@ class Sample : IDisposable
     }
     public int getA_OUT(uint channel) 
     {
-        int aoutVal = _connection.GetAOut(channel);
-        return aoutVal;
+        return _connection.GetAOut(channel);
     }
     public int getA_IN(uint channel)
     {
 
-        int aoutVal = _connection.GetAIn(channel);
-        return aoutVal;
+        return _connection.GetAIn(channel);
     }
 
     // MOVE MANAGEMENT ====================================================================================
@@ -315,8 +311,7 @@ class Sample : IDisposable
     }
 
     public string getEthercatState(int slot) {
-        var state = _connection.Ethercat_GetState(slot).ToString();
-        return state;
+        return _connection.Ethercat_GetState(slot).ToString();
     }
     public void resetAxisAlarm(int axisIndex)
     {
